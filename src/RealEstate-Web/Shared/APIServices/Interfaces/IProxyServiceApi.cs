@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIServices.Interfaces;
+
+public interface IProxyServiceApi
+{
+    Task<Stream?> GetImage(string imageUrl);
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace RealEstate.Shared.APIRequestModels.Development;
+
+public class BulkUpdateDevelopmentUnitsRequest
+{
+    [Required]
+    [MinLength(1)]
+    public List<int> UnitIds { get; set; } = new();
+
+    [Required]
+    public DevelopmentUnitPatch Patch { get; set; } = new();
+}
+
+public class DevelopmentUnitPatch
+{
+    public string? Reference { get; set; }
+    public string? Typology { get; set; }
+    public int? Bedrooms { get; set; }
+    public int? Bathrooms { get; set; }
+    public decimal? BuiltArea { get; set; }
+    public decimal? UsableArea { get; set; }
+    public decimal? ExteriorArea { get; set; }
+    public decimal? Price { get; set; }
+    public int? Status { get; set; }
+    public string? FloorPlanImageUrl { get; set; }
+    public string? ContractPropertyNumber { get; set; }
+    public int? ContractPropertyId { get; set; }
+    public int? SortOrder { get; set; }
+    public int? DevelopmentTypologyId { get; set; }
+    public string? Floor { get; set; }
+    public bool? IsVisibleOnSite { get; set; }
+    public string? Content { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Connector;
+
+public class DisassociateAgencyConnectorRequest
+{
+    public int AgencyId { get; set; }
+    public int ConnectorId { get; set; }
+}

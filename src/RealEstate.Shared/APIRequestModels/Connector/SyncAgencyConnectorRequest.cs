@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Connector;
+
+public class SyncAgencyConnectorRequest
+{
+    public int AgencyId { get; set; }
+    public int ConnectorId { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace RealEstate.Shared.APIRequestModels.Contact
+{
+    public class UpdateContactPhotoRequest
+    {
+        public long ContactId { get; set; }
+        public string Photo { get; set; }
+    }
+}

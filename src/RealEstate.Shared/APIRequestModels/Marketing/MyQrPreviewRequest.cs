@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Marketing;
+
+public class MyQrPreviewRequest
+{
+    public string? Slug { get; set; }
+}

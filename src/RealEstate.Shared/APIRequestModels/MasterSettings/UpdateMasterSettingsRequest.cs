@@ -1,0 +1,22 @@
+namespace RealEstate.Shared.APIRequestModels.MasterSettings
+{
+    public class UpdateMasterSettingsRequest
+    {
+        public decimal RoyaltiesRate { get; set; }
+        public decimal FnpRate { get; set; }
+        public decimal IrcRate { get; set; }
+        public decimal IvaRate { get; set; }
+
+        public decimal? RoyaltiesMinimum { get; set; }
+        public decimal? FnpMinimum { get; set; }
+        public decimal? FnpMaximum { get; set; }
+
+        public bool RankingsVisible { get; set; }
+
+        public decimal? ItCost { get; set; }
+        public int? ItCostIncludedAgents { get; set; }
+        public decimal? ItCostPerAgent { get; set; }
+
+        public int? GracePeriodMonths { get; set; }
+    }
+}

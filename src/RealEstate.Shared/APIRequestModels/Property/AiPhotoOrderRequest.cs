@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Property;
+
+public class AiPhotoOrderRequest
+{
+    public List<string> PhotoUrls { get; set; } = new();
+}

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Property;
+
+public class PropertyDocumentVisibilityUpdateRequest
+{
+    public bool IsCustomerHidden { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.UserManagement;
+
+public class PropdataTokenRequest
+{
+    public string? UserId { get; set; }
+}

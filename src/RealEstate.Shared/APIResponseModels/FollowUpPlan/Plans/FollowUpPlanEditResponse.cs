@@ -1,0 +1,27 @@
+namespace RealEstate.Shared.APIResponseModels.FollowUpPlan.Plans;
+
+public class FollowUpPlanEditResponse
+{
+    public int FollowUpPlanId { get; set; }
+    public string FollowUpPlanName { get; set; }
+    public string? Description { get; set; }
+    public string Language { get; set; }
+    public bool IsPublished { get; set; }
+    public string? AuthorType { get; set; }
+    public int FollowUpPlanTypeId { get; set; }
+    public string? FollowUpPlanTypeName { get; set; }
+    public List<FollowUpPlanDetailEditResponse> Detail { get; set; } = [];
+    public bool Fans { get; set; }
+    public bool Followers { get; set; }
+    public bool Friends { get; set; }
+    public bool People { get; set; }
+    public bool Haters { get; set; }
+    public bool Naufragos { get; set; }
+    public bool New { get; set; }
+    public bool Cold { get; set; }
+    public bool Incubation { get; set; }
+    public bool Hot { get; set; }
+    public bool Closed { get; set; }
+    public int? CompanyGroupId { get; set; }
+    public bool HasAssignedContacts { get; set; }
+}

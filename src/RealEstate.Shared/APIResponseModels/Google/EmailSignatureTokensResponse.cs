@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIResponseModels.Google;
+
+public class EmailSignatureTokensResponse
+{
+    public List<EmailSignatureTokenResponse> Tokens { get; set; } = new();
+}

@@ -1,0 +1,23 @@
+namespace RealEstate.Shared.APIResponseModels.Marketing
+{
+    public class MarketingAgentReviewDetailResponse
+    {
+        public int AgentReviewId { get; set; }
+        public int AgentId { get; set; }
+        public int? ReviewStar { get; set; }
+        public string? ContactName { get; set; }
+        public string? ContactTypeText { get; set; }
+        public string? ContactReview { get; set; }
+        public DateTime? DateReview { get; set; }
+    }
+
+
+    public class MarketingAgentReviewSummaryResponse
+    {
+        public int AgentReviewId { get; set; }
+        public int? ReviewStar { get; set; }
+        public string? ContactName { get; set; }
+        public string? ContactTypeText { get; set; }
+        public DateTime? DateReview { get; set; }
+    }
+}

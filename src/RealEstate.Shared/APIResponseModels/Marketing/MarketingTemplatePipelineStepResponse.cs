@@ -1,0 +1,8 @@
+namespace RealEstate.Shared.APIResponseModels.Marketing
+{
+    public class MarketingTemplatePipelineStepResponse
+    {
+        public Guid TemplateId { get; set; }
+        public int StepNumber { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace RealEstate.Shared.APIServices.Interfaces;
+
+using RealEstate.Shared.APIRequestModels.UserManagement;
+
+public interface IMailjetServiceApi
+{
+    Task SendEmailPasswordResetAsync(PasswordResetFormData formData);
+    Task SendUserManagementNotificationAsync(UserManagementNotificationEmailRequest request);
+}

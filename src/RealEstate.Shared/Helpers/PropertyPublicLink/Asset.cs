@@ -1,0 +1,12 @@
+namespace RealEstate.Shared.Helpers.PropertyPublicLink;
+
+/// <summary>
+/// One hero-image cell — an image with its title, subtitle and a fallback image.
+/// </summary>
+public sealed record Asset(
+    int    Id,
+    string Title,
+    string Subtitle,
+    string ImageUrl,
+    string FallbackImageUrl,
+    string Format);

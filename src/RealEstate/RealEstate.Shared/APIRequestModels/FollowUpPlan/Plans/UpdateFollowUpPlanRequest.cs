@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using RealEstate.Shared.Resources;
+
+namespace RealEstate.Shared.APIRequestModels.FollowUpPlan.Plans;
+
+public class UpdateFollowUpPlanRequest
+{
+    [Required(ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "FieldRequired")]
+    public int FollowUpPlanId { get; set; }
+
+    [Required(ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "FieldRequired")]
+    [StringLength(200, ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "LimitCharacters")]
+    public string? FollowUpPlanName { get; set; }
+
+    [Required(ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "FieldRequired")]
+    [StringLength(500, ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "LimitCharacters")]
+    public string? Description { get; set; }
+
+    [Required(ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "FieldRequired")]
+    [StringLength(5, ErrorMessageResourceType = typeof(ErrorMessages), ErrorMessageResourceName = "FirstNameLimitCharacters")]
+    public string? Language { get; set; }
+
+    public bool IsPublished { get; set; }
+    public string? AuthorType { get; set; }
+    public int FollowUpPlanTypeId { get; set; } = 1;
+    public int? CompanyGroupId { get; set; }
+    public bool Fans { get; set; }
+    public bool Followers { get; set; }
+    public bool Friends { get; set; }
+    public bool People { get; set; }
+    public bool Haters { get; set; }
+    public bool New { get; set; }
+    public bool Cold { get; set; }
+    public bool Incubation { get; set; }
+    public bool Hot { get; set; }
+    public bool Closed { get; set; }
+
+    /// <summary>
+    /// Lista de puntos de contacto a actualizar o mantener
+    /// </summary>
+    public List<CreateFollowUpPlanDetailRequest> Detail { get; set; } = new();
+}

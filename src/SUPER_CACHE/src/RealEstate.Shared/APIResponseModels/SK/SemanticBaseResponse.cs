@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+
+namespace RealEstate.Shared.APIResponseModels.SK;
+
+public class SemanticBaseResponse
+{
+    public SemanticBaseResponse()
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.AIGenerative
+{
+    public class BlogIdeasPromptRequest : BasePromptRequest
+    {
+        public string Theme { get; set; } = string.Empty;
+    }
+}

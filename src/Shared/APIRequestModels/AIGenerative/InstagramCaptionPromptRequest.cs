@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.AIGenerative
+{
+    public class InstagramCaptionPromptRequest : BasePromptRequest
+    {
+        public string PhotoDescription { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.AIGenerative
+{
+    public class MarketingStrategiesPromptRequest : BasePromptRequest
+    {
+        public string TargetAudience { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,9 @@
+namespace RealEstate.Shared.APIRequestModels.BusinessTracker
+{
+    public sealed class BusinessTrackerDemandaTriageRequest
+    {
+        public int? LeadTriageStatusTypeId { get; init; }
+
+        public string? Reason { get; init; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.BusinessTracker
+{
+    public class BusinessTrackerPromoteProspectRequest
+    {
+    }
+}

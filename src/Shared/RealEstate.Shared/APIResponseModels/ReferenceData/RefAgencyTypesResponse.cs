@@ -1,0 +1,3 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefAgencyTypesResponse(int AgencyTypeId, string AgencyTypeName);

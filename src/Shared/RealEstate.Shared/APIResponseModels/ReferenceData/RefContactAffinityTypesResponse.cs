@@ -1,0 +1,3 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefContactAffinityTypesResponse(int ContactAffinityTypeId, string ContactAffinityTypeName);

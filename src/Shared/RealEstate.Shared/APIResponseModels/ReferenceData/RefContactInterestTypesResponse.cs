@@ -1,0 +1,3 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefContactInterestTypesResponse(int ContactInterestTypeId, string ContactInterestTypeName);

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Owner;
+
+public class BuildOwnerReportPdfRequest
+{
+    public int ProspectPropertyId { get; set; }
+    public string? Conclusiones { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Prospecting;
+
+public class ProspectingSharingRequest
+{
+    public bool Enabled { get; set; }
+    public int Version { get; set; }
+}

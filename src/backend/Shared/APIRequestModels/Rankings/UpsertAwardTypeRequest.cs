@@ -1,0 +1,12 @@
+namespace RealEstate.Shared.APIRequestModels.Rankings;
+
+public class UpsertAwardTypeRequest
+{
+    public int? AgentAwardTypeId { get; set; }
+    public string? AgentAwardTypeName { get; set; }
+    public string? ImageUrl { get; set; }
+    public bool IsActive { get; set; } = true;
+    public decimal? AwardRevenue { get; set; }
+    public int? AwardYear { get; set; }
+    public int? Order { get; set; }
+}

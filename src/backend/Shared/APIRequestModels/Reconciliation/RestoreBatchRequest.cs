@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Reconciliation;
+
+public class RestoreBatchRequest
+{
+    public Guid BatchId { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Royalties;
+
+public class GenerateRoyaltiesRequest
+{
+    public int Year { get; set; }
+    public int Month { get; set; }
+}

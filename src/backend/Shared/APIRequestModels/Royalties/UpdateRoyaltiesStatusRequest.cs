@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIRequestModels.Royalties;
+
+public class UpdateRoyaltiesStatusRequest
+{
+    public int NewStatusId { get; set; }
+    public string? Notes { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Training;
+
+public class TrainingCourseRatingRequest
+{
+    public byte Rating { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Training;
+
+public class TrainingQuizAttemptStartRequest
+{
+    public long StepId { get; set; }
+}

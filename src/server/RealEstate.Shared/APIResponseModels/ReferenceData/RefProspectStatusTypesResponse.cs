@@ -1,0 +1,10 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData
+{
+    /// <summary>
+    /// Response model for ref.tblProspectStatusTypes lookup data.
+    /// </summary>
+    public record struct RefProspectStatusTypesResponse(
+        int ProspectStatusTypeId,
+        string ProspectStatusTypeName
+    );
+}
