@@ -116,7 +116,7 @@ public class RankingsServiceApi : IRankingsServiceApi
     return ranking;
   }
 
-  public async Task<(List<int> Months, List<int> Years)> GetAvailableRankingPeriodsAsync(int? filterYear = null)
+  public async Task<(List<int> AvailableRankingMonths, List<int> AvailableRankingYears)> GetAvailableRankingPeriodsAsync(int? filterYear = null)
   {
     // Build query string
     var url = $"api/Rankings/GetAvailableRankingPeriods";
@@ -177,7 +177,7 @@ public class RankingsServiceApi : IRankingsServiceApi
     return list;
   }
 
-  public async Task<(List<int> Months, List<int> Years)> GetMarketNoveltyAvailablePeriodsAsync(int? filterYear = null)
+  public async Task<(List<int> AvailableRankingMonths, List<int> AvailableRankingYears)> GetMarketNoveltyAvailablePeriodsAsync(int? filterYear = null)
   {
     var url = $"api/Rankings/GetMarketNoveltyAvailablePeriods";
     if (filterYear.HasValue)
@@ -231,7 +231,7 @@ public class RankingsServiceApi : IRankingsServiceApi
     return await this.GetFromApiAsync<List<HappyClientsRankingResponse>>(url, "happy clients ranking data");
   }
 
-  public async Task<(List<int> Months, List<int> Years)> GetHappyClientsAvailablePeriodsAsync(int? filterYear = null)
+  public async Task<(List<int> AvailableRankingMonths, List<int> AvailableRankingYears)> GetHappyClientsAvailablePeriodsAsync(int? filterYear = null)
   {
     var url = $"api/Rankings/GetHappyClientsAvailablePeriods";
     if (filterYear.HasValue) url += $"?filterYear={filterYear.Value}";

@@ -17,7 +17,9 @@ namespace RealEstate.Shared.Enums
         BusinessTransfer = 3,
         Buyer = 4,
         Tenant = 5,
-        Transferee = 6
+        Transferee = 6,
+        RentManage = 7,
+        LandingPage = 8
     }
 
     public enum BusinessTrackerPropertyScopeEnum

@@ -24,11 +24,11 @@ public sealed record SocialPost(
 
 public sealed record AgentData(
     string  Name,
-    string  Role,
+    string  AgencyLabel,
     string  Initials,
     string  Phone,
-    string  PhoneDisplay,
-    string  Whatsapp,
+    string  PhoneE164,
+    string  WhatsappLink,
     string  Email,
     string? PhotoUrl = null,
     int?    GenderTypeId = null);

@@ -5,8 +5,8 @@ namespace RealEstate.Shared.Helpers.PropertyPublicLink;
 /// </summary>
 public sealed record Asset(
     int    Id,
-    string Title,
-    string Subtitle,
-    string ImageUrl,
-    string FallbackImageUrl,
-    string Format);
+    string Name,
+    string SubText,
+    string? ImageUrl,
+    string? ThumbUrl,
+    string Kind);

@@ -10,7 +10,7 @@ public sealed record MarketRow(
     string Label,
     decimal Value,
     int WidthPercent,
-    bool IsMine,
+    bool IsUser,
     decimal? PricePerSqm = null);
 
 /// <summary>
@@ -21,6 +21,6 @@ public sealed record MarketData(
     decimal MyPrice,
     IReadOnlyList<MarketRow> Rows,
     int QualityScore,
-    decimal? RelativePercent = null,
-    int ComparablesCount = 0,
+    decimal? RelativePosition = null,
+    int ZoneSampleCount = 0,
     string? ZoneLabel = null);

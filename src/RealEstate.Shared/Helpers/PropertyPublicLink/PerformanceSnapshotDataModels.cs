@@ -9,17 +9,17 @@ public sealed record SpecCell(string Label, int Value);
 
 public sealed record SummaryData(
     int DaysOnMarket,
-    int Views,
+    int WebViews,
     int Visits,
     int Contacts,
-    int ProposalsCount,
-    string FeedbackTone,
-    decimal? PricePositionPercent);
+    int ProposalsReceived,
+    string? AggregateFeedbackTone,
+    decimal? CompetitivePositionPercent);
 
 public sealed record ActivityData(
-    int Views,
-    decimal DeltaPercent,
-    IReadOnlyList<SparklinePoint> SparklineData,
+    int TotalEvents,
+    decimal Trend30dPercent,
+    IReadOnlyList<SparklinePoint> Sparkline,
     IReadOnlyList<KpiItem> Kpis);
 
 public sealed record SparklinePoint(DateTime Date, int Value);
@@ -34,8 +34,8 @@ public sealed record PipelineStep(
     bool Active);
 
 public sealed record FeedbackItem(
-    string Date,
-    string Who,
-    string Quote,
+    string When,
+    string Author,
+    string Body,
     List<FeedbackTag> Tags,
     string Tone);

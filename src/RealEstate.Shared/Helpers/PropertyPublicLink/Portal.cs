@@ -7,9 +7,9 @@ namespace RealEstate.Shared.Helpers.PropertyPublicLink;
 /// an optional link to the ad itself and the partners shown for it.
 /// </summary>
 public sealed record Portal(
-    string Name,
-    string Status,
-    bool   IsActive,
-    string? LogoUrl = null,
-    string? AdUrl = null,
+    string Label,
+    string Tone,
+    bool   Highlight,
+    string? Logo = null,
+    string? Link = null,
     IReadOnlyList<Partner>? Partners = null);

@@ -23,7 +23,7 @@ public class DocumentManagementServiceApi(HttpClient http) : IDocumentManagement
         return result?.DocumentId ?? throw new InvalidOperationException("Upload did not return a DocumentId.");
     }
 
-    public async Task<int> UploadComposedDocumentAsync(string name, IList<(Stream stream, string fileName, string contentType)> files, CancellationToken cancellationToken = default)
+    public async Task<int> UploadComposedDocumentAsync(string name, IList<(Stream fileStream, string fileName, string contentType)> files, CancellationToken cancellationToken = default)
     {
         using var content = new MultipartFormDataContent();
         content.Add(new StringContent(name), "name");

@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIRequestModels.Agency;
+
+public class AgencyUserTreeRequest
+{
+    public string? UserSearch { get; set; }
+}

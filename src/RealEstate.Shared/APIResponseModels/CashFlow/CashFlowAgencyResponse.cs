@@ -1,0 +1,20 @@
+using System;
+
+namespace RealEstate.Shared.APIResponseModels.CashFlow
+{
+    public class CashFlowAgencyResponse
+    {
+        public int CashFlowAgencyId { get; set; }
+        public int AgencyId { get; set; }
+        public string? AgencyName { get; set; }
+        public DateTime ValueDate { get; set; }
+        public decimal Value { get; set; }
+        public string? EntityName { get; set; }
+        public string? Description { get; set; }
+        public int CashFlowTypeId { get; set; }
+        public string? CashFlowTypeName { get; set; }
+        public int? TransactionId { get; set; }
+        public string? TaxIdentificationNumber { get; set; }
+        public bool CashflowManual { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIResponseModels.Google;
+
+public class EmailSignatureTokenResponse
+{
+    public string Token { get; set; } = string.Empty;
+    public string? Description { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace RealEstate.Shared.APIResponseModels.WebsiteNews
+{
+    public class WebsiteNewsEditResponse
+    {
+        public int WebsiteNewsId { get; set; }
+        public string Title { get; set; }
+        public string? Summary { get; set; }
+        public string? Content { get; set; }
+        public string? ImageUrl { get; set; }
+        public DateTime? PublishDate { get; set; }
+        public bool Visible { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace RealEstate.Shared.APIResponseModels.WebsiteNews
+{
+    public class WebsiteNewsListResponse
+    {
+        public int WebsiteNewsId { get; set; }
+        public string Title { get; set; }
+        public string? Summary { get; set; }
+        public string? ImageUrl { get; set; }
+        public DateTime? PublishDate { get; set; }
+        public bool Visible { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using RealEstate.Shared.APIServices;
+
+namespace RealEstate.Shared.Tests;
+
+public class TrainingDashboardAdminServiceApiTests
+{
+    [Fact]
+    public async Task GetDashboard_SendsTheSetTakesAndMapsTheDashboard()
+    {
+        var handler = new RecordingHandler(body: """{"totalStudents":120,"totalCourses":14,"coursesCompleted":56,"recentCourses":[{},{}],"topCompletedCourses":[]}""");
+        var api = new TrainingDashboardAdminServiceApi(handler.Client());
+
+        var result = await api.GetDashboardAsync(topCompletedTake: 5);
+
+        Assert.Equal("api/TrainingDashboard/admin?topCompletedTake=5", handler.Last.PathAndQuery);
+        Assert.Equal(120, result.TotalStudents);
+        Assert.Equal(14, result.TotalCourses);
+        Assert.Equal(56, result.CoursesCompleted);
+        Assert.Equal(2, result.RecentCourses.Count);
+
+        await api.GetDashboardAsync();
+        Assert.Equal("api/TrainingDashboard/admin", handler.Last.PathAndQuery);
+    }
+}
