@@ -391,7 +391,7 @@ namespace RealEstate.Shared.APIServices
             await http.PutAsJsonAsync(requestUri, request);
         }
 
-        public async Task<(ContactViewResponse? Data, string? Owner)> GetByIdAsync(long contactId)
+        public async Task<(ContactViewResponse? ContactViewResponse, string? UserId)> GetByIdAsync(long contactId)
         {
             var response = await http.GetAsync($"api/contact/{contactId}");
 
@@ -656,7 +656,7 @@ namespace RealEstate.Shared.APIServices
 
         // ===== Contact Channels (selective save) =====
 
-        public async Task<(bool Success, string? ErrorMessage)> PatchContactChannelsAsync(
+        public async Task<(bool success, string? errorMessage)> PatchContactChannelsAsync(
             long contactId,
             PatchContactChannelsRequest request)
         {
@@ -668,11 +668,11 @@ namespace RealEstate.Shared.APIServices
                 // Conflict: read the message returned by the API.
                 var body = await response.Content.ReadFromJsonAsync<Dictionary<string, string>>();
                 var msg = body?.GetValueOrDefault("message");
-                return (Success: false, ErrorMessage: msg);
+                return (success: false, errorMessage: msg);
             }
 
             response.EnsureSuccessStatusCode();
-            return (Success: true, ErrorMessage: null);
+            return (success: true, errorMessage: null);
         }
 
         // Private Types

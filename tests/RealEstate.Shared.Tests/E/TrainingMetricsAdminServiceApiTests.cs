@@ -8,7 +8,7 @@ public class TrainingMetricsAdminServiceApiTests
     public async Task GetMetrics_SendsTheSetTakesAndMapsTheMetrics()
     {
         var handler = new RecordingHandler(body: """
-            {"popularCourses":[{}],"completionRates":[{"courseId":12,"title":"Negotiation","completionRate":0.75}],
+            {"popularCourses":[{"courseId":15,"title":"Pricing","completions":21}],"completionRates":[{"courseId":12,"title":"Negotiation","completionRate":0.75}],
              "generalStats":[{"label":"Active learners","value":"48"}]}
             """);
         var api = new TrainingMetricsAdminServiceApi(handler.Client());
@@ -16,7 +16,7 @@ public class TrainingMetricsAdminServiceApiTests
         var result = await api.GetMetricsAsync(popularTake: 5, completionTake: 8);
 
         Assert.Equal("api/TrainingDashboard/admin/metrics?popularTake=5&completionTake=8", handler.Last.PathAndQuery);
-        Assert.Single(result.PopularCourses);
+        Assert.Equal(21, Assert.Single(result.PopularCourses).Completions);
         var rate = Assert.Single(result.CompletionRates);
         Assert.Equal("Negotiation", rate.Title);
         Assert.Equal(0.75, rate.CompletionRate);

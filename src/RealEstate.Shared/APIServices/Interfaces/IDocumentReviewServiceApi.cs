@@ -1,6 +1,7 @@
 namespace RealEstate.Shared.APIServices.Interfaces;
 
 using RealEstate.Shared.APIRequestModels.DocumentManagement.Actions;
+using RealEstate.Shared.APIResponseModels.DocumentManagement;
 using RealEstate.Shared.APIResponseModels.DocumentManagement.Actions;
 
 public interface IDocumentReviewServiceApi

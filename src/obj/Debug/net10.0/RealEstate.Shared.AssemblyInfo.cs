@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("RealEstate.Shared")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+9b0006fc824c08233414c9d86a64438c4cd4034f")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+027ad5be55c906684f7ad9172db8c2aa913c1595")]
 [assembly: System.Reflection.AssemblyProductAttribute("RealEstate.Shared")]
 [assembly: System.Reflection.AssemblyTitleAttribute("RealEstate.Shared")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -1,4 +1,5 @@
 using Microsoft.Extensions.Options;
+using RealEstate.Shared.APIRequestModels.ProspectClients;
 using RealEstate.Shared.Resources;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,6 @@
 using System.Net.Http.Json;
 using RealEstate.Shared.APIRequestModels.DocumentManagement.Actions;
+using RealEstate.Shared.APIResponseModels.DocumentManagement;
 using RealEstate.Shared.APIResponseModels.DocumentManagement.Actions;
 using RealEstate.Shared.APIServices.Interfaces;
 

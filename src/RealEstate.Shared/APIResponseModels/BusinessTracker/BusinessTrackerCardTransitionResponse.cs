@@ -1,0 +1,9 @@
+using RealEstate.Shared.Enums;
+
+namespace RealEstate.Shared.APIResponseModels.BusinessTracker
+{
+    public class BusinessTrackerCardTransitionResponse
+    {
+        public KanbanTransitionOutcome Outcome { get; set; }
+    }
+}

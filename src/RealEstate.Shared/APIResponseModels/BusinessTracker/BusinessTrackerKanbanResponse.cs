@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIResponseModels.BusinessTracker
+{
+    public class BusinessTrackerKanbanResponse
+    {
+        public List<KanbanColumnResponse> Columns { get; set; } = new();
+    }
+}

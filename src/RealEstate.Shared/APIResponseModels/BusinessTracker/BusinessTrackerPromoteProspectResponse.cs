@@ -1,0 +1,9 @@
+using RealEstate.Shared.Enums;
+
+namespace RealEstate.Shared.APIResponseModels.BusinessTracker
+{
+    public class BusinessTrackerPromoteProspectResponse
+    {
+        public PromoteProspectOutcome Outcome { get; set; }
+    }
+}

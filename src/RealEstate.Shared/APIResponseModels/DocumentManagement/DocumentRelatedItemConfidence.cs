@@ -1,0 +1,7 @@
+namespace RealEstate.Shared.APIResponseModels.DocumentManagement;
+
+public enum DocumentRelatedItemConfidence
+{
+    High,
+    Medium
+}

@@ -1,0 +1,8 @@
+namespace RealEstate.Shared.APIResponseModels.DocumentManagement;
+
+public enum DocumentRelatedItemKind
+{
+    Property,
+    Owner,
+    Prospect
+}

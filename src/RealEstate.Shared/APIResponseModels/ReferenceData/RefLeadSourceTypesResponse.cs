@@ -1,0 +1,6 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefLeadSourceTypesResponse(
+    int LeadSourceTypeId,
+    string LeadSourceTypeName,
+    string? LeadSourceTypeLogo);

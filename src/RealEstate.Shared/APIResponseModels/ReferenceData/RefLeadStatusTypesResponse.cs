@@ -1,0 +1,5 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefLeadStatusTypesResponse(
+    int LeadStatusTypeId,
+    string LeadStatusTypeName);

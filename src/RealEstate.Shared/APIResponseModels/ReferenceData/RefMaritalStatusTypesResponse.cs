@@ -1,0 +1,5 @@
+namespace RealEstate.Shared.APIResponseModels.ReferenceData;
+
+public record struct RefMaritalStatusTypesResponse(
+    int MaritalStatusTypeId,
+    string MaritalStatusTypeName);

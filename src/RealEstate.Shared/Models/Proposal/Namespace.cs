@@ -1,0 +1,4 @@
+// ProposalServiceApi imports this namespace; none of the types it uses lives here yet.
+namespace RealEstate.Shared.Models.Proposal
+{
+}

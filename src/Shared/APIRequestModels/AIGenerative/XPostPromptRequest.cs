@@ -1,0 +1,8 @@
+namespace RealEstate.Shared.APIRequestModels.AIGenerative
+{
+    public class XPostPromptRequest : BasePromptRequest
+    {
+        public string Topic { get; set; } = string.Empty;
+        public string AudienceType { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,29 @@
+using RealEstate.Shared.Enums;
+using RealEstate.Shared.Helpers;
+
+namespace RealEstate.Shared.Tests;
+
+/// <summary>G06: scoring profile by property type name (pt and es names).</summary>
+public class ScoringTests
+{
+    [Theory]
+    [InlineData("Apartamento", PropertyScoringProfile.Residential)]
+    [InlineData("Casa ou moradia", PropertyScoringProfile.Residential)]
+    [InlineData("ESCRITÓRIO", PropertyScoringProfile.Commercial)]
+    [InlineData("Espaço comercial ou armazém", PropertyScoringProfile.Commercial)]
+    [InlineData("Garagem", PropertyScoringProfile.Garage)]
+    [InlineData("Arrecadação", PropertyScoringProfile.Storage)]
+    [InlineData("Terreno", PropertyScoringProfile.Land)]
+    [InlineData("Prédio", PropertyScoringProfile.Building)]
+    [InlineData("Nova construção", PropertyScoringProfile.NewBuild)]
+    [InlineData("Comercial", PropertyScoringProfile.Commercial)]
+    [InlineData("Garaje", PropertyScoringProfile.Garage)]
+    [InlineData("Trastero", PropertyScoringProfile.Storage)]
+    [InlineData("Suelo", PropertyScoringProfile.Land)]
+    [InlineData("Edificio", PropertyScoringProfile.Building)]
+    [InlineData("Castle", PropertyScoringProfile.Residential)]   // unknown type
+    [InlineData(" ", PropertyScoringProfile.Residential)]
+    [InlineData(null, PropertyScoringProfile.Residential)]
+    public void GetScoringProfileByPropertyTypeName(string? name, PropertyScoringProfile expected)
+        => Assert.Equal(expected, Scoring.GetScoringProfileByPropertyTypeName(name));
+}
