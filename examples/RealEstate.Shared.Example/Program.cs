@@ -1,11 +1,12 @@
 // The library's example: real clients over an HttpClient pointed at the back end given as the first argument.
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using RealEstate.Shared.APIRequestModels.Contact;
 using RealEstate.Shared.APIServices;
 
 var baseAddress = args.Length > 0 ? args[0] : "http://127.0.0.1:5080/";
 using var http = new HttpClient { BaseAddress = new Uri(baseAddress) };
-var json = new JsonSerializerOptions { WriteIndented = true };
+var json = new JsonSerializerOptions { WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull };
 
 var users = new UserServiceApi(http);
 var referenceData = new ReferenceDataServiceApi(http);
