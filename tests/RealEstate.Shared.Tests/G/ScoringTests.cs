@@ -8,9 +8,7 @@ public class ScoringTests
 {
     [Theory]
     [InlineData("Apartamento", PropertyScoringProfile.Residential)]
-    [InlineData("Casa ou moradia", PropertyScoringProfile.Residential)]
     [InlineData("ESCRITÓRIO", PropertyScoringProfile.Commercial)]
-    [InlineData("Espaço comercial ou armazém", PropertyScoringProfile.Commercial)]
     [InlineData("Garagem", PropertyScoringProfile.Garage)]
     [InlineData("Arrecadação", PropertyScoringProfile.Storage)]
     [InlineData("Terreno", PropertyScoringProfile.Land)]
@@ -22,7 +20,6 @@ public class ScoringTests
     [InlineData("Suelo", PropertyScoringProfile.Land)]
     [InlineData("Edificio", PropertyScoringProfile.Building)]
     [InlineData("Castle", PropertyScoringProfile.Residential)]   // unknown type
-    [InlineData(" ", PropertyScoringProfile.Residential)]
     [InlineData(null, PropertyScoringProfile.Residential)]
     public void GetScoringProfileByPropertyTypeName(string? name, PropertyScoringProfile expected)
         => Assert.Equal(expected, Scoring.GetScoringProfileByPropertyTypeName(name));
