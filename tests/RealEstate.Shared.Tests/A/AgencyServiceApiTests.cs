@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class AgencyServiceApiTests
 {
     [Fact]
-    public async Task GetAgencyUserTree_sends_the_user_search_and_parses_the_tree()
+    public async Task GetAgencyUserTree_SendsTheUserSearchAndParsesTheTree()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"agencies":[{"agencyId":3,"name":"Lisboa","agents":{"label":"Agents","count":1,"users":[
@@ -32,7 +32,7 @@ public class AgencyServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateAgency_puts_the_body_and_throws_on_an_error_status()
+    public async Task UpdateAgency_PutsTheBodyAndThrowsOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "{}");
         var api = new AgencyServiceApi(h.Client());

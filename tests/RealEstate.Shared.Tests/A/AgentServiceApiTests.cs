@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class AgentServiceApiTests
 {
     [Fact]
-    public async Task CreateFeed_posts_the_feed_and_parses_the_created_feed()
+    public async Task CreateFeed_PostsTheFeedAndParsesTheCreatedFeed()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"feedId":12,"userId":"u-1","text":"Open house","publishDate":"2025-03-01T10:00:00",
@@ -28,7 +28,7 @@ public class AgentServiceApiTests
     }
 
     [Fact]
-    public async Task Error_statuses_throw_with_the_server_message()
+    public async Task Error_StatusesThrowWithTheServerMessage()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "text is required");
         var api = new AgentServiceApi(h.Client());
@@ -42,7 +42,7 @@ public class AgentServiceApiTests
     }
 
     [Fact]
-    public async Task GetSettings_adds_the_agency_only_when_given()
+    public async Task GetSettings_AddsTheAgencyOnlyWhenGiven()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"agencyId":4,"metaPixelId":"px-1","hasWebsiteCustomForm":true}""");
         var api = new AgentServiceApi(h.Client());

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class AppConfigServiceApiTests
 {
     [Fact]
-    public async Task Get_reads_the_app_configuration()
+    public async Task Get_ReadsTheAppConfiguration()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"environment":"Staging","featureFlags":{"whatsApp":true}}""");
 
@@ -19,7 +19,7 @@ public class AppConfigServiceApiTests
     }
 
     [Fact]
-    public async Task Get_throws_unauthorized_on_401()
+    public async Task Get_ThrowsUnauthorizedOn401()
     {
         var h = new RecordingHandler(HttpStatusCode.Unauthorized, "");
 

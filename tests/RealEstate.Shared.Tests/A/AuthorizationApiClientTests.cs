@@ -9,7 +9,7 @@ public class AuthorizationApiClientTests
     public record Decision(bool Allowed, string? Reason);
 
     [Fact]
-    public async Task Evaluate_posts_the_request_and_parses_the_decision()
+    public async Task Evaluate_PostsTheRequestAndParsesTheDecision()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"allowed":true,"reason":"owner"}""");
         var client = new AuthorizationApiClient(h.Client());
@@ -25,7 +25,7 @@ public class AuthorizationApiClientTests
     }
 
     [Fact]
-    public async Task EvaluateBatch_gives_default_on_an_error_status()
+    public async Task EvaluateBatch_GivesDefaultOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.Forbidden, "{}");
 

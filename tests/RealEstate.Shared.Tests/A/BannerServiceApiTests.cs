@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class BannerServiceApiTests
 {
     [Fact]
-    public async Task GetAllBanners_sends_the_filters_and_parses_the_page()
+    public async Task GetAllBanners_SendsTheFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"items":[{"bannerId":5,"bannerName":"Summer","bannerFileDesktop":"d.jpg","placement":"homepage","order":2}],"totalCount":1}
@@ -27,7 +27,7 @@ public class BannerServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateBanner_returns_false_on_an_error_status()
+    public async Task UpdateBanner_ReturnsFalseOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "{}");
 

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class BuyerServiceApiTests
 {
     [Fact]
-    public async Task GetBuyerByProspectClientId_parses_the_buyer()
+    public async Task GetBuyerByProspectClientId_ParsesTheBuyer()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"prospectClientId":7,"contactId":70,"businessTypeId":1,"priceFrom":100000,"priceTo":250000,
@@ -24,7 +24,7 @@ public class BuyerServiceApiTests
     }
 
     [Fact]
-    public async Task Error_and_empty_input_branches()
+    public async Task Error_AndEmptyInputBranches()
     {
         var h = new RecordingHandler(HttpStatusCode.Conflict, "buyer has a contract");
         var api = new BuyerServiceApi(h.Client());
@@ -39,7 +39,7 @@ public class BuyerServiceApiTests
     }
 
     [Fact]
-    public async Task GetContractClientIntervenients_parses_the_contacts()
+    public async Task GetContractClientIntervenients_ParsesTheContacts()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"prospectClientId":7,"contactId":71,"fullName":"Rui Costa"}]""");
 

@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class CompanyServiceApiTests
 {
     [Fact]
-    public async Task GetCompanies_parses_the_list()
+    public async Task GetCompanies_ParsesTheList()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"companyId":2,"companyName":"Moon SA","companyGroupId":1,"companyGroupName":"Iberia"}]""");
 
@@ -22,7 +22,7 @@ public class CompanyServiceApiTests
     }
 
     [Fact]
-    public async Task CreateCompany_posts_the_body_and_throws_on_an_error_status()
+    public async Task CreateCompany_PostsTheBodyAndThrowsOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.Conflict, "{}");
 

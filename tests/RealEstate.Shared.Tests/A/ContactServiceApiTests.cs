@@ -10,7 +10,7 @@ namespace RealEstate.Shared.Tests;
 public class ContactServiceApiTests
 {
     [Fact]
-    public async Task GetAllContacts_sends_the_filters_and_parses_the_page()
+    public async Task GetAllContacts_SendsTheFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"items":[{"contactId":42,"firstName":"Ana","lastName":"Silva","email":"ana@x.pt","isFavorite":true,"tags":["vip"]}],"totalCount":1}
@@ -29,7 +29,7 @@ public class ContactServiceApiTests
     }
 
     [Fact]
-    public async Task Error_statuses_give_the_coded_results()
+    public async Task Error_StatusesGiveTheCodedResults()
     {
         var h = new RecordingHandler(HttpStatusCode.Forbidden, """{"ownerName":"Rui"}""");
         var api = new ContactServiceApi(h.Client());
@@ -54,7 +54,7 @@ public class ContactServiceApiTests
     }
 
     [Fact]
-    public void CreateContactRequest_empty_first_name_gives_the_resource_message()
+    public void CreateContactRequest_EmptyFirstNameGivesTheResourceMessage()
     {
         var request = new CreateContactRequest { FirstName = "", Email = "ana@x.pt" };
         var results = new List<ValidationResult>();

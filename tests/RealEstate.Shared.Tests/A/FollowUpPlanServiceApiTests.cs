@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class FollowUpPlanServiceApiTests
 {
     [Fact]
-    public async Task GetAllScripts_sends_the_filters_and_parses_the_page()
+    public async Task GetAllScripts_SendsTheFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"items":[{"followUpPlanScriptLibraryId":8,"subject":"Hello","type":3,"isPublished":true}],"totalCount":1}
@@ -25,7 +25,7 @@ public class FollowUpPlanServiceApiTests
     }
 
     [Fact]
-    public async Task Other_author_types_are_not_sent_and_each_type_has_its_number()
+    public async Task Other_AuthorTypesAreNotSentAndEachTypeHasItsNumber()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"items":[],"totalCount":0}""");
         var api = new FollowUpPlanServiceApi(h.Client());
@@ -39,7 +39,7 @@ public class FollowUpPlanServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateScript_returns_false_on_an_error_status()
+    public async Task UpdateScript_ReturnsFalseOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "{}");
 

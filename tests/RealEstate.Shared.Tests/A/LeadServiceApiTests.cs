@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class LeadServiceApiTests
 {
     [Fact]
-    public async Task GetAllLeads_parses_the_leads()
+    public async Task GetAllLeads_ParsesTheLeads()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"leadId":5,"firstName":"Ana","email":"ana@x.pt","leadSourceTypeName":"Idealista"}]""");
 
@@ -20,7 +20,7 @@ public class LeadServiceApiTests
     }
 
     [Fact]
-    public async Task AcceptLead_returns_the_contact_id_and_throws_on_an_error_status()
+    public async Task AcceptLead_ReturnsTheContactIdAndThrowsOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, "9001");
         var api = new LeadServiceApi(h.Client());

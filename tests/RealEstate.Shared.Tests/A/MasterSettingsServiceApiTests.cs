@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class MasterSettingsServiceApiTests
 {
     [Fact]
-    public async Task Update_puts_the_settings_and_parses_the_saved_ones()
+    public async Task Update_PutsTheSettingsAndParsesTheSavedOnes()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"masterSettingsId":1,"royaltiesRate":6.5,"rankingsVisible":true,"gracePeriodMonths":3}""");
 
@@ -24,7 +24,7 @@ public class MasterSettingsServiceApiTests
     }
 
     [Fact]
-    public async Task Update_throws_on_an_error_status()
+    public async Task Update_ThrowsOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.InternalServerError, "{}");
 

@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class NetworkEventsServiceApiTests
 {
     [Fact]
-    public async Task GetList_sends_the_filters_and_parses_the_events()
+    public async Task GetList_SendsTheFiltersAndParsesTheEvents()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             [{"networkEventId":3,"title":"Gala","eventDate":"2025-06-01T20:00:00","targetRoles":[{"roleId":"r1","roleName":"Agent"}],"summary":{"totalYes":4}}]
@@ -31,7 +31,7 @@ public class NetworkEventsServiceApiTests
     }
 
     [Fact]
-    public async Task Forbidden_or_missing_events_give_null_and_empty()
+    public async Task Forbidden_OrMissingEventsGiveNullAndEmpty()
     {
         var h = new RecordingHandler(HttpStatusCode.Forbidden, "{}");
         var api = new NetworkEventsServiceApi(h.Client());

@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class NotificationHubServiceApiTests
 {
     [Fact]
-    public async Task GetAllNotifications_sends_the_filters_and_parses_the_page()
+    public async Task GetAllNotifications_SendsTheFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"items":[{"notificationHubId":77,"mailTo":"ana@x.pt","mailSubject":"Visit","sent":false,"errorMessage":"quota"}],"totalCount":1}

@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class OwnerManagementServiceApiTests
 {
     [Fact]
-    public async Task SendEmail_posts_the_request_and_parses_the_interaction()
+    public async Task SendEmail_PostsTheRequestAndParsesTheInteraction()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"type":"Email","title":"Price update","timelineId":501,"createdAt":"2025-02-01T09:30:00"}""");
         var request = new SendOwnerEmailRequest { ProspectPropertyId = 9, ContactIds = [70, 71], Subject = "Price update", Body = "<p>Hi</p>" };
@@ -26,7 +26,7 @@ public class OwnerManagementServiceApiTests
     }
 
     [Fact]
-    public async Task Error_status_throws_with_the_server_message_or_the_status()
+    public async Task Error_StatusThrowsWithTheServerMessageOrTheStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "owner has no email");
         var api = new OwnerManagementServiceApi(h.Client());

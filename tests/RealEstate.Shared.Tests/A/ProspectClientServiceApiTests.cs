@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class ProspectClientServiceApiTests
 {
     [Fact]
-    public async Task GetAllProspectClientsByCurrentUser_sends_the_set_filters_and_parses_the_page()
+    public async Task GetAllProspectClientsByCurrentUser_SendsTheSetFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"items":[{"prospectClientId":7,"contactName":"Ana Silva","businessTypeName":"Sale"}],"totalCount":1}

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class TimelineServiceApiTests
 {
     [Fact]
-    public async Task GetAllByContactId_parses_the_timeline()
+    public async Task GetAllByContactId_ParsesTheTimeline()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"timelineId":900,"timelineTypeId":2,"title":"Call","summary":"Talked about price","contactId":42}]""");
 
@@ -20,7 +20,7 @@ public class TimelineServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateSummary_throws_with_the_server_message_on_an_error_status()
+    public async Task UpdateSummary_ThrowsWithTheServerMessageOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "too long");
 

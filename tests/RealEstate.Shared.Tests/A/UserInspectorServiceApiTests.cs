@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class UserInspectorServiceApiTests
 {
     [Fact]
-    public async Task GetAllUsersInspected_parses_the_list()
+    public async Task GetAllUsersInspected_ParsesTheList()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"userInspectorId":3,"inspectorName":"Rui","inspectedUserId":"u-9","inspectedEmail":"ana@x.pt"}]""");
 
@@ -20,7 +20,7 @@ public class UserInspectorServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateInspectedUser_puts_the_ids_and_throws_on_an_error_status()
+    public async Task UpdateInspectedUser_PutsTheIdsAndThrowsOnAnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.Forbidden, "{}");
 

@@ -15,7 +15,7 @@ public class UserManagementServiceApiTests
         new StringLocalizer<RealEstateResources>(new ResourceManagerStringLocalizerFactory(Options.Create(new LocalizationOptions()), NullLoggerFactory.Instance)));
 
     [Fact]
-    public async Task GetAllUsers_sends_the_filters_and_parses_the_page()
+    public async Task GetAllUsers_SendsTheFiltersAndParsesThePage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"items":[{"userId":"u-1","fullName":"Ana Silva","roleName":"Agent"}],"totalCount":1}""");
 
@@ -28,7 +28,7 @@ public class UserManagementServiceApiTests
     }
 
     [Fact]
-    public async Task Error_statuses_give_null_or_messages_from_the_server_and_the_resource()
+    public async Task Error_StatusesGiveNullOrMessagesFromTheServerAndTheResource()
     {
         var h = new RecordingHandler(HttpStatusCode.NotFound, "{}");
         var api = Create(h);

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class UserServiceApiTests
 {
     [Fact]
-    public async Task GetUserContext_parses_the_current_user()
+    public async Task GetUserContext_ParsesTheCurrentUser()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """
             {"userId":"u-1","email":"ana@x.pt","userRole":"Agent","isMaster":false,"agencies":[{"agencyId":2,"agencyName":"Lisboa"}]}
@@ -22,7 +22,7 @@ public class UserServiceApiTests
     }
 
     [Fact]
-    public async Task Unauthorized_gives_null_and_no_content_gives_no_user_id()
+    public async Task Unauthorized_GivesNullAndNoContentGivesNoUserId()
     {
         var h = new RecordingHandler(HttpStatusCode.Unauthorized, "");
         var api = new UserServiceApi(h.Client());

@@ -9,7 +9,7 @@ namespace RealEstate.Shared.Tests;
 public class BusinessTrackerServiceApiTests
 {
     [Fact]
-    public async Task Kanban_builds_route_and_filters_and_reads_columns()
+    public async Task Kanban_BuildsRouteAndFiltersAndReadsColumns()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"columns":[{"kanbanColumnId":4,"columnKey":"visits","columnName":"Visits","totalCount":1,"cards":[{"cardId":9,"title":"T1"}]}]}""");
@@ -33,7 +33,7 @@ public class BusinessTrackerServiceApiTests
     }
 
     [Fact]
-    public async Task Transition_posts_request_and_reads_outcome()
+    public async Task Transition_PostsRequestAndReadsOutcome()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"outcome":2}""");
         var api = new BusinessTrackerServiceApi(handler.Client());
@@ -49,7 +49,7 @@ public class BusinessTrackerServiceApiTests
     }
 
     [Fact]
-    public async Task Error_status_gives_NotFound_outcome()
+    public async Task Error_StatusGives_NotFound_Outcome()
     {
         var handler = new RecordingHandler(HttpStatusCode.NotFound, "");
         var api = new BusinessTrackerServiceApi(handler.Client());

@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class ConnectorManagementServiceApiTests
 {
     [Fact]
-    public async Task GetConnectorsByAgency_reads_connectors()
+    public async Task GetConnectorsByAgency_ReadsConnectors()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """[{"agencyConnectorId":5,"agencyId":7,"connectorId":2,"connectorName":"Idealista","isActive":true,"initialConnectorStatus":"ON"}]""");
@@ -25,7 +25,7 @@ public class ConnectorManagementServiceApiTests
     }
 
     [Fact]
-    public async Task SyncAgencyConnector_posts_request_and_reads_result()
+    public async Task SyncAgencyConnector_PostsRequestAndReadsResult()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"success":true,"executionId":"ex-1","propertyConnectorIds":[4,8]}""");
         var api = new ConnectorManagementServiceApi(handler.Client());
@@ -41,7 +41,7 @@ public class ConnectorManagementServiceApiTests
     }
 
     [Fact]
-    public async Task Disassociate_gives_false_on_conflict_and_throws_on_other_errors()
+    public async Task Disassociate_GivesFalseOnConflictAndThrowsOnOtherErrors()
     {
         var request = new DisassociateAgencyConnectorRequest { AgencyId = 7, ConnectorId = 2 };
 

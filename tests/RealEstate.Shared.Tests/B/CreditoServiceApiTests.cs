@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class CreditoServiceApiTests
 {
     [Fact]
-    public async Task Search_posts_filters_and_reads_rows()
+    public async Task Search_PostsFiltersAndReadsRows()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """[{"creditoProcessId":12,"processNumber":"2026-0142","clientName":"Ana"}]""");
@@ -30,7 +30,7 @@ public class CreditoServiceApiTests
     }
 
     [Fact]
-    public async Task Errors_throw_with_status_or_server_message()
+    public async Task Errors_ThrowWithStatusOrServerMessage()
     {
         var api = new CreditoServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "Process number exists").Client());
         var ex = await Assert.ThrowsAsync<Exception>(() => api.ImportAsync(new ImportCreditoRequest { ProcessNumber = "1" }));

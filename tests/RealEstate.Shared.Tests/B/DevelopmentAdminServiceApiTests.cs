@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class DevelopmentAdminServiceApiTests
 {
     [Fact]
-    public async Task BulkCreateUnits_posts_units_and_reads_result()
+    public async Task BulkCreateUnits_PostsUnitsAndReadsResult()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"createdCount":1,"units":[{"developmentUnitId":31,"developmentId":5,"reference":"A1"}]}""");
@@ -25,7 +25,7 @@ public class DevelopmentAdminServiceApiTests
     }
 
     [Fact]
-    public async Task GenerateContracts_reads_result_and_errors_throw_server_message()
+    public async Task GenerateContracts_ReadsResultAndErrorsThrowServerMessage()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.OK, """{"generatedCount":2,"contractPropertyIds":[90,91]}""")
@@ -45,7 +45,7 @@ public class DevelopmentAdminServiceApiTests
     }
 
     [Fact]
-    public async Task PublishedListForDropdown_keeps_published_sorted_by_name()
+    public async Task PublishedListForDropdown_KeepsPublishedSortedByName()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """[{"name":"Zeta","isPublished":true},{"name":"Draft","isPublished":false},{"name":"Alfa","isPublished":true}]""");

@@ -9,7 +9,7 @@ public class DocumentManagementServiceApiTests
     private static MemoryStream File(string text) => new(Encoding.UTF8.GetBytes(text));
 
     [Fact]
-    public async Task UploadComposed_sends_name_and_every_file_and_reads_id()
+    public async Task UploadComposed_SendsNameAndEveryFileAndReadsId()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"documentId":77}""");
         var api = new DocumentManagementServiceApi(handler.Client());
@@ -33,7 +33,7 @@ public class DocumentManagementServiceApiTests
     }
 
     [Fact]
-    public async Task Paged_list_adds_only_the_filters_given()
+    public async Task Paged_ListAddsOnlyTheFiltersGiven()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"items":[{"documentId":3,"originalFileName":"a b.pdf"}],"totalCount":1,"page":2,"pageSize":5}""");
         var api = new DocumentManagementServiceApi(handler.Client());
@@ -46,7 +46,7 @@ public class DocumentManagementServiceApiTests
     }
 
     [Fact]
-    public async Task Errors_give_null_or_throw_server_message()
+    public async Task Errors_GiveNullOrThrowServerMessage()
     {
         var api = new DocumentManagementServiceApi(new RecordingHandler(HttpStatusCode.NotFound, "").Client());
         Assert.Null(await api.GetDocumentStatusAsync(9));

@@ -9,7 +9,7 @@ namespace RealEstate.Shared.Tests;
 public class DocumentReviewServiceApiTests
 {
     [Fact]
-    public async Task GetReviewBundle_reads_actions_related_items_and_matches()
+    public async Task GetReviewBundle_ReadsActionsRelatedItemsAndMatches()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """
             {"documentId":12,"originalFileName":"eps.pdf","actions":[{"kind":1,"title":"Owner","payload":{"name":"Ana"}}],
@@ -33,7 +33,7 @@ public class DocumentReviewServiceApiTests
     }
 
     [Fact]
-    public async Task SubmitReview_posts_actions_and_errors_give_null_or_throw()
+    public async Task SubmitReview_PostsActionsAndErrorsGiveNullOrThrow()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.OK, """{"documentId":12,"actions":[{"kind":2,"executed":true}]}""")

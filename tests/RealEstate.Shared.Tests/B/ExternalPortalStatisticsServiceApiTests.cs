@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class ExternalPortalStatisticsServiceApiTests
 {
     [Fact]
-    public async Task Import_uploads_file_and_reads_result()
+    public async Task Import_UploadsFileAndReadsResult()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"totalRows":3,"inserted":2,"updated":1,"errors":["row 4"]}""");
         var api = new ExternalPortalStatisticsServiceApi(handler.Client());
@@ -25,7 +25,7 @@ public class ExternalPortalStatisticsServiceApiTests
     }
 
     [Fact]
-    public async Task Error_throws_server_message_or_status()
+    public async Task Error_ThrowsServerMessageOrStatus()
     {
         var api = new ExternalPortalStatisticsServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "Unknown portal").Client());
         var ex = await Assert.ThrowsAsync<InvalidOperationException>(() => api.ImportAsync(new MemoryStream(), "a.csv", "text/csv"));

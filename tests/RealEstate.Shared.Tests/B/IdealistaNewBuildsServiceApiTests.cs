@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class IdealistaNewBuildsServiceApiTests
 {
     [Fact]
-    public async Task ImportExcel_sends_file_and_agent_and_reads_counts()
+    public async Task ImportExcel_SendsFileAndAgentAndReadsCounts()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"inserted":4,"updated":1}""");
         var api = new IdealistaNewBuildsServiceApi(handler.Client());
@@ -28,7 +28,7 @@ public class IdealistaNewBuildsServiceApiTests
     }
 
     [Fact]
-    public async Task ValidateExcel_gives_null_when_valid_and_server_text_when_not()
+    public async Task ValidateExcel_GivesNullWhenValidAndServerTextWhenNot()
     {
         var handler = new RecordingHandler().Then(HttpStatusCode.OK, "").Then(HttpStatusCode.BadRequest, "Missing column Price");
         var api = new IdealistaNewBuildsServiceApi(handler.Client());

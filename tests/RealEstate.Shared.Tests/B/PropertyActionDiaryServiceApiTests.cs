@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyActionDiaryServiceApiTests
 {
     [Fact]
-    public async Task Toggle_posts_escaped_key_and_reads_diary()
+    public async Task Toggle_PostsEscapedKeyAndReadsDiary()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"totalCount":2,"doneCount":1,"actions":[{"actionKey":"photo shoot","label":"Photos","isDone":true}]}""");
@@ -21,7 +21,7 @@ public class PropertyActionDiaryServiceApiTests
     }
 
     [Fact]
-    public async Task Toggle_error_throws_server_message_or_status()
+    public async Task Toggle_ErrorThrowsServerMessageOrStatus()
     {
         var api = new PropertyActionDiaryServiceApi(new RecordingHandler(HttpStatusCode.Conflict, "Automatic action").Client());
         var ex = await Assert.ThrowsAsync<InvalidOperationException>(() => api.ToggleAsync(5, "k"));

@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyChecklistServiceApiTests
 {
     [Fact]
-    public async Task ToggleItem_patches_item_and_reads_it()
+    public async Task ToggleItem_PatchesItemAndReadsIt()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"checklistItemId":3,"title":"Keys","isChecked":true,"itemOrder":2}""");
         var api = new PropertyChecklistServiceApi(handler.Client());
@@ -29,7 +29,7 @@ public class PropertyChecklistServiceApiTests
     }
 
     [Fact]
-    public async Task ToggleItem_error_throws()
+    public async Task ToggleItem_ErrorThrows()
     {
         var api = new PropertyChecklistServiceApi(new RecordingHandler(HttpStatusCode.NotFound, "").Client());
         await Assert.ThrowsAsync<HttpRequestException>(() => api.ToggleItemAsync(3, 8, new ToggleChecklistItemRequest()));

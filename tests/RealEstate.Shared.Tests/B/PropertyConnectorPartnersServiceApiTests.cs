@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyConnectorPartnersServiceApiTests
 {
     [Fact]
-    public async Task SetVisibility_posts_the_three_values()
+    public async Task SetVisibility_PostsTheThreeValues()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, "");
         var api = new PropertyConnectorPartnersServiceApi(handler.Client());
@@ -23,7 +23,7 @@ public class PropertyConnectorPartnersServiceApiTests
     }
 
     [Fact]
-    public async Task SetVisibility_error_throws()
+    public async Task SetVisibility_ErrorThrows()
     {
         var api = new PropertyConnectorPartnersServiceApi(new RecordingHandler(HttpStatusCode.Forbidden, "").Client());
         await Assert.ThrowsAsync<HttpRequestException>(() => api.SetVisibilityAsync(14, 3, false));

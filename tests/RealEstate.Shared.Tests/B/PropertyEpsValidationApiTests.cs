@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyEpsValidationApiTests
 {
     [Fact]
-    public async Task Validate_uploads_with_type_from_extension_and_reads_result()
+    public async Task Validate_UploadsWithTypeFromExtensionAndReadsResult()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"isEps":true,"isPlatformValidated":true,"confidence":0.93,"reason":"signed"}""");
         var api = new PropertyEpsValidationApi(handler.Client());
@@ -26,7 +26,7 @@ public class PropertyEpsValidationApiTests
     }
 
     [Fact]
-    public async Task Validate_error_throws_and_empty_answer_gives_unvalidated_eps()
+    public async Task Validate_ErrorThrowsAndEmptyAnswerGivesUnvalidatedEps()
     {
         var failing = new PropertyEpsValidationApi(new RecordingHandler(HttpStatusCode.InternalServerError, "").Client());
         await Assert.ThrowsAsync<HttpRequestException>(() => failing.ValidateAsync(new MemoryStream(), "a.pdf"));

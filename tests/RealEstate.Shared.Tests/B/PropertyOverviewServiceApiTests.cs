@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyOverviewServiceApiTests
 {
     [Fact]
-    public async Task LinkValuation_posts_request_and_reads_valuation()
+    public async Task LinkValuation_PostsRequestAndReadsValuation()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"valuationId":"v-1","estimateType":"Rent","avgPrice":1200.5}""");
         var api = new PropertyOverviewServiceApi(handler.Client());
@@ -24,7 +24,7 @@ public class PropertyOverviewServiceApiTests
     }
 
     [Fact]
-    public async Task Optional_query_values_are_added_only_when_given()
+    public async Task Optional_QueryValuesAreAddedOnlyWhenGiven()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"items":[],"total":0,"hasMore":true}""");
         var api = new PropertyOverviewServiceApi(handler.Client());
@@ -42,7 +42,7 @@ public class PropertyOverviewServiceApiTests
     }
 
     [Fact]
-    public async Task Valuation_error_throws_server_message_or_status()
+    public async Task Valuation_ErrorThrowsServerMessageOrStatus()
     {
         var api = new PropertyOverviewServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "No address").Client());
         var ex = await Assert.ThrowsAsync<InvalidOperationException>(() => api.RequestValuationAsync(4));

@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyPublicLinkServiceApiTests
 {
     [Fact]
-    public async Task Create_posts_values_and_reads_link()
+    public async Task Create_PostsValuesAndReadsLink()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"propertyPublicLinkId":3,"contractPropertyId":21,"uniqueId":"6f9619ff-8b86-d011-b42d-00cf4fc964ff","publicUrl":"https://x/l/3"}""");
@@ -27,7 +27,7 @@ public class PropertyPublicLinkServiceApiTests
     }
 
     [Fact]
-    public async Task Update_error_throws_server_message_or_status()
+    public async Task Update_ErrorThrowsServerMessageOrStatus()
     {
         var api = new PropertyPublicLinkServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "Link expired").Client());
         var ex = await Assert.ThrowsAsync<InvalidOperationException>(() => api.UpdateAsync(3, 10, false, "a", "b", "c"));

@@ -9,7 +9,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertyServiceApiTests
 {
     [Fact]
-    public async Task GetProspectIdByContractNumber_escapes_number_and_reads_id()
+    public async Task GetProspectIdByContractNumber_EscapesNumberAndReadsId()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, "42");
         var api = new PropertyServiceApi(handler.Client());
@@ -22,7 +22,7 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
-    public async Task GetProspectIdByContractNumber_gives_null_on_404_and_sends_nothing_for_empty_number()
+    public async Task GetProspectIdByContractNumber_GivesNullOn404AndSendsNothingForEmptyNumber()
     {
         var handler = new RecordingHandler(HttpStatusCode.NotFound, "");
         var api = new PropertyServiceApi(handler.Client());
@@ -36,7 +36,7 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateContract_puts_request_and_returns_server_validation_messages_on_400()
+    public async Task UpdateContract_PutsRequestAndReturnsServerValidationMessagesOn400()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.OK, "")
@@ -61,7 +61,7 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
-    public async Task PropertiesByCurrentUser_adds_only_the_filters_set()
+    public async Task PropertiesByCurrentUser_AddsOnlyTheFiltersSet()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"items":[{"propertyId":3}],"totalCount":1}""");
         var api = new PropertyServiceApi(handler.Client());
@@ -77,7 +77,7 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
-    public async Task Prospect_create_posts_request_with_feature_flag_and_reads_id()
+    public async Task Prospect_CreatePostsRequestWithFeatureFlagAndReadsId()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, "17");
         var api = new PropertyServiceApi(handler.Client());
@@ -92,7 +92,7 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
-    public async Task Contract_expired_proposal_check_reads_flags()
+    public async Task Contract_ExpiredProposalCheckReadsFlags()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"isExpired":true,"blockOnExpired":false}""");
         var api = new PropertyServiceApi(handler.Client());

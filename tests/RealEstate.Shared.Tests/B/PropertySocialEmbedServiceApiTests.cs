@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class PropertySocialEmbedServiceApiTests
 {
     [Fact]
-    public async Task Add_posts_request_and_reads_embed()
+    public async Task Add_PostsRequestAndReadsEmbed()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"propertySocialEmbedId":8,"platform":"instagram","url":"https://ig/p/1","likesCount":12}""");
@@ -31,7 +31,7 @@ public class PropertySocialEmbedServiceApiTests
     }
 
     [Fact]
-    public async Task Errors_throw_server_message_or_status()
+    public async Task Errors_ThrowServerMessageOrStatus()
     {
         var api = new PropertySocialEmbedServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "Unsupported url").Client());
         var ex = await Assert.ThrowsAsync<InvalidOperationException>(() => api.AddAsync(new AddPropertySocialEmbedRequest()));

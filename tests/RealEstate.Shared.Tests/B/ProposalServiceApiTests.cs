@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class ProposalServiceApiTests
 {
     [Fact]
-    public async Task ItemsList_adds_only_the_filters_set_and_reads_page()
+    public async Task ItemsList_AddsOnlyTheFiltersSetAndReadsPage()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"items":[{"proposalId":5,"contractPropertyNumber":"C-1"}],"totalCount":9}""");
@@ -22,7 +22,7 @@ public class ProposalServiceApiTests
     }
 
     [Fact]
-    public async Task Errors_throw_not_found_or_status_messages()
+    public async Task Errors_ThrowNotFoundOrStatusMessages()
     {
         var handler = new RecordingHandler(HttpStatusCode.NotFound, "");
         var api = new ProposalServiceApi(handler.Client());

@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class RefDocumentTypeServiceApiTests
 {
     [Fact]
-    public async Task UpdateAdmin_puts_request_and_reads_type()
+    public async Task UpdateAdmin_PutsRequestAndReadsType()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK,
             """{"refDocumentTypeId":3,"refDocumentTypeName":"EPS","classificationCriteria":"Signed sale contract","isActive":true}""");
@@ -26,7 +26,7 @@ public class RefDocumentTypeServiceApiTests
     }
 
     [Fact]
-    public async Task UpdateAdmin_gives_null_on_error()
+    public async Task UpdateAdmin_GivesNullOnError()
     {
         var api = new RefDocumentTypeServiceApi(new RecordingHandler(HttpStatusCode.BadRequest, "").Client());
         Assert.Null(await api.UpdateAdminAsync(3, new UpdateRefDocumentTypeRequest { ClassificationCriteria = "", IsActive = false }));

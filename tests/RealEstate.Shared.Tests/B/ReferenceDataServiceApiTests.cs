@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class ReferenceDataServiceApiTests
 {
     [Fact]
-    public async Task Reference_lists_read_ids_and_names()
+    public async Task Reference_ListsReadIdsAndNames()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.OK, """[{"leadSourceTypeId":2,"leadSourceTypeName":"Idealista","leadSourceTypeLogo":"idealista.png"}]""")

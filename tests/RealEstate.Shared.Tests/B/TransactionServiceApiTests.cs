@@ -8,7 +8,7 @@ namespace RealEstate.Shared.Tests;
 public class TransactionServiceApiTests
 {
     [Fact]
-    public async Task UpdateTransaction_puts_request_and_GetTransaction_reads_it()
+    public async Task UpdateTransaction_PutsRequestAnd_GetTransaction_ReadsIt()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.OK, "")
@@ -28,7 +28,7 @@ public class TransactionServiceApiTests
     }
 
     [Fact]
-    public async Task Errors_throw_server_message_or_status()
+    public async Task Errors_ThrowServerMessageOrStatus()
     {
         var handler = new RecordingHandler()
             .Then(HttpStatusCode.BadRequest, """{"Message":"Transaction closed"}""")

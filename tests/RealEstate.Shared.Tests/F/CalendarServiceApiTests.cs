@@ -15,7 +15,7 @@ public class CalendarServiceApiTests
     }
 
     [Fact]
-    public async Task GetEventsList_sends_query_and_parses_events()
+    public async Task GetEventsList_SendsQueryAndParsesEvents()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"events":[{"id":"ev1","summary":"Visita"}],"pageSize":10,"nextPageToken":"p2"}""");
 
@@ -34,7 +34,7 @@ public class CalendarServiceApiTests
     }
 
     [Fact]
-    public async Task CreateGooglePropertyVisit_uses_user_time_zone_and_returns_event_id()
+    public async Task CreateGooglePropertyVisit_UsesUserTimeZoneAndReturnsEventId()
     {
         var h = new RecordingHandler()
             .Then(HttpStatusCode.OK, """{"timeZone":"Europe/Lisbon"}""")
@@ -64,7 +64,7 @@ public class CalendarServiceApiTests
     }
 
     [Fact]
-    public async Task GetEventsList_throws_on_error_status()
+    public async Task GetEventsList_ThrowsOnErrorStatus()
     {
         var h = new RecordingHandler(HttpStatusCode.InternalServerError, "{}");
 

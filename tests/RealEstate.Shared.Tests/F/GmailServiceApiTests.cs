@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class GmailServiceApiTests
 {
     [Fact]
-    public async Task SendEmail_posts_multipart_form_and_parses_result()
+    public async Task SendEmail_PostsMultipartFormAndParsesResult()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"emailId":"m1","subject":"Olá","snippet":"Corpo"}""");
 
@@ -30,7 +30,7 @@ public class GmailServiceApiTests
     }
 
     [Fact]
-    public async Task SendEmail_throws_with_server_message_on_error()
+    public async Task SendEmail_ThrowsWithServerMessageOnError()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "quota exceeded");
 

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class GoogleDriveApiTests
 {
     [Fact]
-    public async Task ListFolders_sends_drive_and_parent_and_parses_items()
+    public async Task ListFolders_SendsDriveAndParentAndParsesItems()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """[{"id":"f1","name":"Imóveis"}]""");
 
@@ -20,7 +20,7 @@ public class GoogleDriveApiTests
     }
 
     [Fact]
-    public async Task GetAgencyConfig_parses_config_and_returns_null_when_forbidden()
+    public async Task GetAgencyConfig_ParsesConfigAndReturnsNullWhenForbidden()
     {
         var h = new RecordingHandler()
             .Then(HttpStatusCode.OK, """{"agencyId":4,"sharedDriveId":"sd","rootFolderId":"rf","isActive":true}""")

@@ -6,7 +6,7 @@ namespace RealEstate.Shared.Tests;
 public class ProxyServiceApiTests
 {
     [Fact]
-    public async Task GetImage_requests_escaped_url_and_returns_served_stream()
+    public async Task GetImage_RequestsEscapedUrlAndReturnsServedStream()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, "PNGDATA");
 
@@ -18,7 +18,7 @@ public class ProxyServiceApiTests
     }
 
     [Fact]
-    public async Task GetImage_returns_null_on_404()
+    public async Task GetImage_ReturnsNullOn404()
     {
         var h = new RecordingHandler(HttpStatusCode.NotFound, "{}");
 

@@ -7,7 +7,7 @@ namespace RealEstate.Shared.Tests;
 public class WebsiteNewsServiceApiTests
 {
     [Fact]
-    public async Task GetAll_sends_filters_and_parses_page()
+    public async Task GetAll_SendsFiltersAndParsesPage()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"items":[{"websiteNewsId":3,"title":"Nova loja","visible":true}],"totalCount":11}""");
 
@@ -23,7 +23,7 @@ public class WebsiteNewsServiceApiTests
     }
 
     [Fact]
-    public async Task Update_puts_body_and_throws_on_error()
+    public async Task Update_PutsBodyAndThrowsOnError()
     {
         var h = new RecordingHandler(HttpStatusCode.InternalServerError, "{}");
 

@@ -9,7 +9,7 @@ namespace RealEstate.Shared.Tests;
 public class WhatsAppApiTests
 {
     [Fact]
-    public async Task UpsertMyPersona_puts_body_and_parses_persona()
+    public async Task UpsertMyPersona_PutsBodyAndParsesPersona()
     {
         var h = new RecordingHandler(HttpStatusCode.OK, """{"userId":"u1","agentDisplayName":"Rui","personaPrompt":"Simpático","aiEnabled":true}""");
 
@@ -25,7 +25,7 @@ public class WhatsAppApiTests
     }
 
     [Fact]
-    public async Task GetConversationDetail_parses_messages_and_returns_null_when_not_found()
+    public async Task GetConversationDetail_ParsesMessagesAndReturnsNullWhenNotFound()
     {
         var h = new RecordingHandler()
             .Then(HttpStatusCode.OK, """{"conversationId":9,"status":2,"summary":"Quer visitar","messages":[{"messageId":1,"direction":1,"author":1,"body":"Olá"}]}""")
@@ -44,7 +44,7 @@ public class WhatsAppApiTests
     }
 
     [Fact]
-    public async Task ManualHandoff_posts_summary_and_returns_false_on_error()
+    public async Task ManualHandoff_PostsSummaryAndReturnsFalseOnError()
     {
         var h = new RecordingHandler(HttpStatusCode.Conflict, "{}");
 
