@@ -28,6 +28,20 @@ public class AgentServiceApiTests
     }
 
     [Fact]
+    public async Task GetAllAgents_ReadsEachAgentsContractProperties()
+    {
+        var h = new RecordingHandler(HttpStatusCode.OK, """
+            [{"agentId":3,"contractProperties":[{"contractPropertyId":9,"contractPropertyNumber":"PTC9"}]}]
+            """);
+        var api = new AgentServiceApi(h.Client());
+
+        var agents = await api.GetAllAgentsAsync();
+
+        Assert.Equal("api/agent/GetAllAgents", h.Last.PathAndQuery);
+        Assert.Equal("PTC9", agents.Single().ContractProperties.Single().ContractPropertyNumber);
+    }
+
+    [Fact]
     public async Task Error_StatusesThrowWithTheServerMessage()
     {
         var h = new RecordingHandler(HttpStatusCode.BadRequest, "text is required");

@@ -75,5 +75,5 @@ public class AgentListResponse
     public string? WebsiteCustomFormSubtitle { get; set; }
 
     public List<AgentLanguageResponse> Languages { get; set; } = new();
-    public List<AgencyContractPropertiesViewResponse> ContractProperties = new();
+    public List<AgencyContractPropertiesViewResponse> ContractProperties { get; set; } = new();
 }
