@@ -72,10 +72,11 @@ namespace RealEstate.Shared.APIServices
                 ContactIds = contactIds
             };
 
-            await _http.PostAsJsonAsync(
+            var response = await _http.PostAsJsonAsync(
                 "api/buyer/SaveContractClientIntervenients",
                 request
             );
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<List<ContractClientIntervenientsResponse>>
