@@ -40,8 +40,16 @@ namespace RealEstate.Shared.APIServices
 
         public async Task DeleteAsync(int propertySocialEmbedId)
         {
-            await this._httpClient
+            var response = await this._httpClient
                 .DeleteAsync($"api/PropertySocialEmbed/Delete/{propertySocialEmbedId}");
+
+            if (!response.IsSuccessStatusCode)
+            {
+                var body = await response.Content.ReadAsStringAsync();
+                throw new InvalidOperationException(string.IsNullOrWhiteSpace(body)
+                    ? $"Server returned {(int)response.StatusCode}."
+                    : body);
+            }
         }
 
         public async Task<List<PropertyOverviewSocialEmbedResponse>> RefreshByPropertyAsync(int propertyId)
