@@ -81,7 +81,8 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task UpdateProfileAsync(UpdateProfileRequest request)
     {
         var url = "api/agent/UpdateProfile";
-        await _http.PutAsJsonAsync(url, request);
+        var response = await _http.PutAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<UpdateProfileRequest?> GetProfileDetailsAsync()
@@ -103,7 +104,8 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task UpdateSettingsAsync(UpdateSettingsRequest request)
     {
         var url = "api/agent/UpdateSettings";
-        await _http.PutAsJsonAsync(url, request);
+        var response = await _http.PutAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<UpdateSettingsRequest?> GetSettingsAsync(int? agencyId = null)
@@ -119,7 +121,8 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task CreateReviewAsync(CreateReviewRequest request)
     {
         var url = "api/agent/CreateReview";
-        await _http.PostAsJsonAsync(url, request);
+        var response = await _http.PostAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<AgentReviewEditResponse?> GetReviewByIdAsync(int agentReviewId)
@@ -131,13 +134,15 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task UpdateReviewAsync(int agentReviewId, AgentReviewEditResponse request)
     {
         var url = $"api/agent/UpdateReview/{agentReviewId}";
-        await _http.PutAsJsonAsync(url, request);
+        var response = await _http.PutAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task DeleteReviewAsync(int agentReviewId)
     {
         var url = $"api/agent/DeleteReview/{agentReviewId}";
-        await _http.DeleteAsync(url);
+        var response = await _http.DeleteAsync(url);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<List<AgentReviewEditResponse>?> GetReviewsByAgentIdAsync()
@@ -155,7 +160,8 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task UpdateAgentNumbersAsync(UpdateAgentNumbersRequest request)
     {
         var url = "api/agent/UpdateAgentNumbers";
-        await _http.PutAsJsonAsync(url, request);
+        var response = await _http.PutAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<FeedEditResponse> CreateFeedAsync(CreateFeedRequest request)
@@ -206,13 +212,15 @@ public class AgentServiceApi : IAgentServiceApi
     public async Task UpdateFeedAsync(int feedId, FeedEditResponse request)
     {
         var url = $"api/agent/UpdateFeed/{feedId}";
-        await _http.PutAsJsonAsync(url, request);
+        var response = await _http.PutAsJsonAsync(url, request);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task DeleteFeedAsync(int feedId)
     {
         var url = $"api/agent/DeleteFeed/{feedId}";
-        await _http.DeleteAsync(url);
+        var response = await _http.DeleteAsync(url);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task<List<FeedEditResponse>?> GetFeedsByUserIdAsync()
