@@ -242,6 +242,9 @@ namespace RealEstate.Shared.APIServices
             if (search.HasFollowUpPlan != null)
                 queryParams.Add($"hasfollowupplan={search.HasFollowUpPlan}");
 
+            if (search.IsFavorite != null)
+                queryParams.Add($"isfavorite={search.IsFavorite}");
+
             if (search.AgencyId != null && search.AgencyId > 0)
                 queryParams.Add($"agencyid={search.AgencyId}");
 
@@ -376,19 +379,22 @@ namespace RealEstate.Shared.APIServices
         public async Task UpdateContactPhotoAsync(long contactId, UpdateContactPhotoRequest request)
         {
             var requestUri = $"api/contact/{contactId}/photo";
-            await http.PutAsJsonAsync(requestUri, request);
+            var response = await http.PutAsJsonAsync(requestUri, request);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task AuthorizeAgentAccessAsync(long contactId, UpdateContactAgentAccess request)
         {
             var requestUri = $"api/contact/{contactId}/agentAccess";
-            await http.PutAsJsonAsync(requestUri, request);
+            var response = await http.PutAsJsonAsync(requestUri, request);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task HandleIsFavoriteAsync(long contactId, UpdateContactFavorite request)
         {
             var requestUri = $"api/contact/{contactId}/isFavorite";
-            await http.PutAsJsonAsync(requestUri, request);
+            var response = await http.PutAsJsonAsync(requestUri, request);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<(ContactViewResponse? ContactViewResponse, string? UserId)> GetByIdAsync(long contactId)
@@ -440,35 +446,40 @@ namespace RealEstate.Shared.APIServices
         {
             var requestUri = $"api/contact/{contactId}/note";
 
-            await http.PutAsJsonAsync(requestUri, request);
+            var response = await http.PutAsJsonAsync(requestUri, request);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task SubscribeFollowUpPlan(long contactId, int followUpPlanId)
         {
             var requestUri = $"api/contact/subscribefollowupplan/{contactId}/{followUpPlanId}";
 
-            await http.PostAsync(requestUri, null);
+            var response = await http.PostAsync(requestUri, null);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task SubscribeFollowUpPlanBulk(List<long> contactIds, int followUpPlanId)
         {
             var requestUri = $"api/contact/SubscribeFollowUpPlanBulk?followUpPlanId={followUpPlanId}";
 
-            await http.PostAsJsonAsync(requestUri, contactIds);
+            var response = await http.PostAsJsonAsync(requestUri, contactIds);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task UnsubscribeFollowUpPlan(long contactId, int followUpPlanId)
         {
             var requestUri = $"api/contact/unsubscribefollowupplan/{contactId}/{followUpPlanId}";
 
-            await http.PostAsync(requestUri, null);
+            var response = await http.PostAsync(requestUri, null);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task UnsubscribeFollowUpPlanBulk(List<long> contactIds)
         {
             var requestUri = $"api/contact/UnsubscribeFollowUpPlanBulk";
 
-            await http.PostAsJsonAsync(requestUri, contactIds);
+            var response = await http.PostAsJsonAsync(requestUri, contactIds);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<List<ContactFollowUpPlanResponse>> GetAllContactFollowUpPlans()
@@ -503,14 +514,16 @@ namespace RealEstate.Shared.APIServices
         {
             var requestUri = $"api/contact/ContactFollowUpDone/{contactFollowUpPlanId}";
 
-            await http.PostAsync(requestUri, null);
+            var response = await http.PostAsync(requestUri, null);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task ContactFollowUpRemove(int contactFollowUpPlanId)
         {
             var requestUri = $"api/contact/ContactFollowUpRemove/{contactFollowUpPlanId}";
 
-            await http.PostAsync(requestUri, null);
+            var response = await http.PostAsync(requestUri, null);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<ScriptTextMergeResponse> GetFollowUpScript(int contactFollowUpPlanId)
@@ -523,7 +536,8 @@ namespace RealEstate.Shared.APIServices
 
         public async Task ChangeCategoryAsync(long contactId, int contactCategoryTypeId)
         {
-            await http.PutAsJsonAsync($"api/contact/ChangeCategory/{contactId}/{contactCategoryTypeId}", contactCategoryTypeId);
+            var response = await http.PutAsJsonAsync($"api/contact/ChangeCategory/{contactId}/{contactCategoryTypeId}", contactCategoryTypeId);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<List<ContactCategorySubTypeResponse>> GetContactCategorySubTypesAsync(long contactId)

@@ -29,6 +29,17 @@ public class ContactServiceApiTests
     }
 
     [Fact]
+    public async Task ExportToExcel_SendsTheFavouriteFilterAndReturnsTheFileUrl()
+    {
+        var h = new RecordingHandler(HttpStatusCode.OK, "https://files.test/contacts.xlsx");
+
+        var url = await new ContactServiceApi(h.Client()).ExportToExcel(new ContactSearchRequest { IsFavorite = true });
+
+        Assert.Equal("api/contact/ExportToExcel?isfavorite=True&orderBy=CreatedDate&order=DESC", h.Last.PathAndQuery);
+        Assert.Equal("https://files.test/contacts.xlsx", url);
+    }
+
+    [Fact]
     public async Task Error_StatusesGiveTheCodedResults()
     {
         var h = new RecordingHandler(HttpStatusCode.Forbidden, """{"ownerName":"Rui"}""");
@@ -51,6 +62,10 @@ public class ContactServiceApiTests
         Assert.Equal("merge refused", ex.Message);
         using var body = JsonDocument.Parse(h.Last.Body!);
         Assert.Equal(2, body.RootElement.GetProperty("sourceContactId").GetInt64());
+
+        h.Then(HttpStatusCode.InternalServerError, "");
+        await Assert.ThrowsAsync<HttpRequestException>(() => api.SaveNoteAsync(42, new UpdateContactNoteRequest { ContactId = 42, Note = "call back" }));
+        Assert.Equal("api/contact/42/note", h.Last.PathAndQuery);
     }
 
     [Fact]
