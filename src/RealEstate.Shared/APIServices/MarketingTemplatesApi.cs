@@ -542,7 +542,7 @@ namespace RealEstate.Shared.APIServices
             }
 
             var trimmed = rawBody.Trim();
-            if (trimmed.Length == 0)
+            if (trimmed.Length == 0 || trimmed.StartsWith('{'))
             {
                 return null;
             }
