@@ -37,5 +37,12 @@ public class PropertyPublicLinkServiceApi : IPropertyPublicLinkServiceApi
     }
 
     public async Task DeleteAsync(int propertyPublicLinkId)
-        => await _http.DeleteAsync($"api/PropertyPublicLink/Delete/{propertyPublicLinkId}");
+    {
+        var resp = await _http.DeleteAsync($"api/PropertyPublicLink/Delete/{propertyPublicLinkId}");
+        if (!resp.IsSuccessStatusCode)
+        {
+            var err = await resp.Content.ReadAsStringAsync();
+            throw new InvalidOperationException(string.IsNullOrWhiteSpace(err) ? $"Server returned {(int)resp.StatusCode}." : err);
+        }
+    }
 }
