@@ -76,7 +76,8 @@ public static class StringAndTextUtility
     public static string DecodeBase64String(string input)
     {
         // Convert the Base64 string to bytes
-        byte[] bytes = Convert.FromBase64String(input.Replace("-", "+").Replace("_", "/"));
+        var base64 = input.Replace("-", "+").Replace("_", "/");
+        byte[] bytes = Convert.FromBase64String(base64.PadRight(base64.Length + (4 - base64.Length % 4) % 4, '='));
         // Convert the bytes back to a UTF-8 string
         return Encoding.UTF8.GetString(bytes);
     }

@@ -59,6 +59,8 @@ public class StringAndTextUtilityTests
         Assert.Matches("^photo_[0-9a-f-]{36}\\.jpg$", StringAndTextUtility.ComposeFileName("photo.jpg"));
         // URL-safe alphabet ("-" for "+") is accepted
         Assert.Equal("??>", StringAndTextUtility.DecodeBase64String("Pz8-"));
+        // unpadded input is accepted
+        Assert.Equal("ab", StringAndTextUtility.DecodeBase64String("YWI"));
         Assert.Equal("ação", StringAndTextUtility.DecodeBase64String(Convert.ToBase64String(Encoding.UTF8.GetBytes("ação"))));
         Assert.Equal("500Bytes", StringAndTextUtility.FormatBytes(500));
         Assert.Equal("2KB", StringAndTextUtility.FormatBytes(1536));
