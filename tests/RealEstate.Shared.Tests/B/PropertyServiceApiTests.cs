@@ -61,6 +61,19 @@ public class PropertyServiceApiTests
     }
 
     [Fact]
+    public async Task GetPropertyDetailsByPropertyId_KeepsTheAgentNamesTheServerSends()
+    {
+        var handler = new RecordingHandler(HttpStatusCode.OK, """{"agent":{"agentFirstName":"Ana","agentLastName":"Silva","agentFullName":"Ana Silva"}}""");
+
+        var details = await new PropertyServiceApi(handler.Client()).GetPropertyDetailsByPropertyIdAsync(3);
+
+        Assert.Equal("api/Property/GetPropertyDetailsByPropertyId/3", handler.Last.PathAndQuery);
+        Assert.Equal("Ana", details.Agent.AgentFirstName);
+        Assert.Equal("Silva", details.Agent.AgentLastName);
+        Assert.Equal("AS", details.Agent.Initials);
+    }
+
+    [Fact]
     public async Task PropertiesByCurrentUser_AddsOnlyTheFiltersSet()
     {
         var handler = new RecordingHandler(HttpStatusCode.OK, """{"items":[{"propertyId":3}],"totalCount":1}""");

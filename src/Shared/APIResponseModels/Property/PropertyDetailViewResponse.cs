@@ -261,7 +261,7 @@ namespace RealEstate.Shared.APIResponseModels.Property
             }
             set
             {
-                if (!string.IsNullOrWhiteSpace(value))
+                if (!string.IsNullOrWhiteSpace(value) && value.Trim() != AgentFullName)
                 {
                     var parts = value.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                     AgentFirstName = parts.Length > 0 ? string.Join(' ', parts.Take(2)) : null;
