@@ -85,6 +85,7 @@ namespace RealEstate.Shared.APIServices
             var requestUri = $"api/Property/UpdateContract/{prospectPropertyId}/ExcludeFromLeaderboard";
 
             var response = await _httpClient.PatchAsJsonAsync(requestUri, excludeFromLeaderboard);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<ContractValidationResponse> UpdateContractAsync(int prospectPropertyId, UpdateContractRequest request)
@@ -392,7 +393,8 @@ namespace RealEstate.Shared.APIServices
                 ContactIds = contactIds
             };
 
-            await _httpClient.PostAsJsonAsync("api/Property/SaveContractIntervenients", request);
+            var response = await _httpClient.PostAsJsonAsync("api/Property/SaveContractIntervenients", request);
+            response.EnsureSuccessStatusCode();
         }
 
         public async Task<List<ContractPropertyIntervenientResponse>>
@@ -1137,7 +1139,8 @@ namespace RealEstate.Shared.APIServices
 
             public async Task SaveDocumentDescriptionAsync(int propertyDocumentId, PropertyDocumentEditRequest request)
             {
-                await _httpClient.PutAsJsonAsync($"api/Property/{propertyDocumentId}/DocumentDescription", request);
+                var response = await _httpClient.PutAsJsonAsync($"api/Property/{propertyDocumentId}/DocumentDescription", request);
+                response.EnsureSuccessStatusCode();
             }
 
             public async Task UpdateDocumentVisibilityAsync(int propertyDocumentId, bool isCustomerHidden)
