@@ -561,10 +561,10 @@ public static class PropertyPublicLinkSnapshotMapper
         var rawPhoto = overview.Header.Agent?.PhotoUrl
                     ?? property?.Agent.AgentPhoto;
 
-        string? photolUrl = null;
+        string? photoUrl = null;
         if (!string.IsNullOrWhiteSpace(rawPhoto))
         {
-            photolUrl = rawPhoto.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ||
+            photoUrl = rawPhoto.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ||
                         rawPhoto.StartsWith("https://", StringComparison.OrdinalIgnoreCase)
                 ? rawPhoto
                 : cdnDirectUrl + rawPhoto + agentPhotoSizeParam;
@@ -578,7 +578,7 @@ public static class PropertyPublicLinkSnapshotMapper
             PhoneE164:         wa,
             WhatsappLink:      waLink,
             Email:             email,
-            PhotoUrl:          photolUrl,
+            PhotoUrl:          photoUrl,
             GenderTypeId:      overview.Header.Agent?.GenderTypeId
         );
     }
