@@ -13,10 +13,10 @@ namespace RealEstate.Shared.APIRequestModels.Development
         public decimal? UsableArea { get; set; }
         public decimal? ExteriorArea { get; set; }
         public decimal? Price { get; set; }
-        public int Status { get; set; } // COMPONENTE 11
+        public int Status { get; set; }
         public string FloorPlanImageUrl { get; set; }
-        public string? ContractPropertyNumber { get; set; } // COMPONENTE 26
-        public int? ContractPropertyId { get; set; } // COMPONENTE 26
+        public string? ContractPropertyNumber { get; set; }
+        public int? ContractPropertyId { get; set; }
         public int SortOrder { get; set; }
         public int? DevelopmentTypologyId { get; set; } // Relação com DevelopmentTypology (opcional)
         public string? Floor { get; set; } // Piso/Andar (ex: "0", "1", "cave")
