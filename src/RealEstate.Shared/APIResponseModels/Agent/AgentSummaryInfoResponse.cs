@@ -37,8 +37,7 @@ public class AgentSummaryInfoResponse
     {
         get
         {
-            var firstName = FirstName;
-            return firstName?.Split(' ', StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
+            return FirstName?.Split(' ', StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
         }
     }
 
