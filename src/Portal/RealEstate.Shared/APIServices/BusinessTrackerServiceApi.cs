@@ -140,10 +140,10 @@ public class BusinessTrackerServiceApi : IBusinessTrackerServiceApi
         BusinessTrackerCardTransitionRequest request,
         CancellationToken cancellationToken = default)
     {
-        var http = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/Transition", request, cancellationToken);
-        if (!http.IsSuccessStatusCode)
+        var response = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/Transition", request, cancellationToken);
+        if (!response.IsSuccessStatusCode)
             return new BusinessTrackerCardTransitionResponse { Outcome = KanbanTransitionOutcome.NotFound };
-        return await http.Content.ReadFromJsonAsync<BusinessTrackerCardTransitionResponse>(cancellationToken)
+        return await response.Content.ReadFromJsonAsync<BusinessTrackerCardTransitionResponse>(cancellationToken)
                ?? new BusinessTrackerCardTransitionResponse { Outcome = KanbanTransitionOutcome.NotFound };
     }
 
@@ -152,10 +152,10 @@ public class BusinessTrackerServiceApi : IBusinessTrackerServiceApi
         BusinessTrackerCardOnHoldRequest request,
         CancellationToken cancellationToken = default)
     {
-        var http = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/OnHold", request, cancellationToken);
-        if (!http.IsSuccessStatusCode)
+        var response = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/OnHold", request, cancellationToken);
+        if (!response.IsSuccessStatusCode)
             return new BusinessTrackerCardTransitionResponse { Outcome = KanbanTransitionOutcome.NotFound };
-        return await http.Content.ReadFromJsonAsync<BusinessTrackerCardTransitionResponse>(cancellationToken)
+        return await response.Content.ReadFromJsonAsync<BusinessTrackerCardTransitionResponse>(cancellationToken)
                ?? new BusinessTrackerCardTransitionResponse { Outcome = KanbanTransitionOutcome.NotFound };
     }
 
@@ -164,10 +164,10 @@ public class BusinessTrackerServiceApi : IBusinessTrackerServiceApi
         BusinessTrackerPromoteProspectRequest request,
         CancellationToken cancellationToken = default)
     {
-        var http = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/PromoteProspect", request, cancellationToken);
-        if (!http.IsSuccessStatusCode)
+        var response = await _http.PostAsJsonAsync($"api/BusinessTracker/Cards/{cardId}/PromoteProspect", request, cancellationToken);
+        if (!response.IsSuccessStatusCode)
             return new BusinessTrackerPromoteProspectResponse { Outcome = PromoteProspectOutcome.NotFound };
-        return await http.Content.ReadFromJsonAsync<BusinessTrackerPromoteProspectResponse>(cancellationToken)
+        return await response.Content.ReadFromJsonAsync<BusinessTrackerPromoteProspectResponse>(cancellationToken)
                ?? new BusinessTrackerPromoteProspectResponse { Outcome = PromoteProspectOutcome.NotFound };
     }
 
@@ -176,8 +176,8 @@ public class BusinessTrackerServiceApi : IBusinessTrackerServiceApi
         BusinessTrackerDemandaTriageRequest request,
         CancellationToken cancellationToken = default)
     {
-        var http = await _http.PatchAsJsonAsync($"api/BusinessTracker/Demandas/{prospectClientId}/Triage", request, cancellationToken);
-        http.EnsureSuccessStatusCode();
+        var response = await _http.PatchAsJsonAsync($"api/BusinessTracker/Demandas/{prospectClientId}/Triage", request, cancellationToken);
+        response.EnsureSuccessStatusCode();
     }
 
     public async Task ApplyProspectListStatusAsync(
@@ -185,7 +185,7 @@ public class BusinessTrackerServiceApi : IBusinessTrackerServiceApi
         ApplyProspectListStatusRequest request,
         CancellationToken cancellationToken = default)
     {
-        var http = await _http.PostAsJsonAsync($"api/BusinessTracker/Prospects/{prospectPropertyId}/ListStatus", request, cancellationToken);
-        http.EnsureSuccessStatusCode();
+        var response = await _http.PostAsJsonAsync($"api/BusinessTracker/Prospects/{prospectPropertyId}/ListStatus", request, cancellationToken);
+        response.EnsureSuccessStatusCode();
     }
 }
