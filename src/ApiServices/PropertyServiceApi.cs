@@ -319,9 +319,9 @@ namespace RealEstate.Shared.APIServices
 
 
             var queryString = string.Join("&", queryParams);
-            var responseRequestUri = $"api/property/GetAllPropertiesByCurrentUser/{skip}/{take}?{queryString}";
+            var requestUri = $"api/property/GetAllPropertiesByCurrentUser/{skip}/{take}?{queryString}";
 
-            var result = await _httpClient.GetFromJsonAsync<ListPagedResponse<PropertyListResponse>>(responseRequestUri);
+            var result = await _httpClient.GetFromJsonAsync<ListPagedResponse<PropertyListResponse>>(requestUri);
 
             return result;
         }
@@ -1216,9 +1216,9 @@ namespace RealEstate.Shared.APIServices
 
                 // CONSTRÓI A QUERY STRING ANTES DE USAR
                 var queryString = string.Join("&", queryParams);
-                var responseRequestUri = $"api/property/GetAllProspectsByCurrentUser/{skip}/{take}?{queryString}";
+                var requestUri = $"api/property/GetAllProspectsByCurrentUser/{skip}/{take}?{queryString}";
 
-                var result = await _httpClient.GetFromJsonAsync<ListPagedResponse<PropertyListResponse>>(responseRequestUri);
+                var result = await _httpClient.GetFromJsonAsync<ListPagedResponse<PropertyListResponse>>(requestUri);
                 return result;
             }
         }
