@@ -49,7 +49,7 @@ namespace RealEstate.Shared.APIServices
             }
 
             using var form = BuildTrainerFormContent(request, photo, signature);
-            var uploadResponse = await _http.PostAsync("api/TrainingTrainer/with-images", form);
+            var uploadResponse = await _http.PostAsync($"{BaseUrl}/with-images", form);
             await EnsureSuccessAsync(uploadResponse);
             return await uploadResponse.Content.ReadFromJsonAsync<int>();
         }

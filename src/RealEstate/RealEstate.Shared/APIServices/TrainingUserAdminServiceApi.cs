@@ -25,7 +25,7 @@ namespace RealEstate.Shared.APIServices
         public async Task<TrainingUserAdminDetailResponse?> GetUserDetailAsync(string userId)
         {
             if (string.IsNullOrWhiteSpace(userId)) return null;
-            var url = $"api/TrainingUsers/admin/{Uri.EscapeDataString(userId)}";
+            var url = $"{BaseUrl}/{Uri.EscapeDataString(userId)}";
             var response = await _http.GetAsync(url);
             if (response.StatusCode == HttpStatusCode.NotFound) return null;
             response.EnsureSuccessStatusCode();
@@ -59,7 +59,7 @@ namespace RealEstate.Shared.APIServices
         public async Task ResetUserTrainingAsync(string userId)
         {
             if (string.IsNullOrWhiteSpace(userId)) return;
-            var url = $"api/TrainingUsers/admin/{Uri.EscapeDataString(userId)}/reset";
+            var url = $"{BaseUrl}/{Uri.EscapeDataString(userId)}/reset";
             var response = await _http.PostAsync(url, null);
             response.EnsureSuccessStatusCode();
         }
