@@ -3,7 +3,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G04: JSON inspection helpers.</summary>
+/// <summary>JSON inspection helpers.</summary>
 public class JsonUtilityTests
 {
     [Theory]

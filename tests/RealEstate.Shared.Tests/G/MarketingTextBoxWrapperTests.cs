@@ -3,7 +3,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G05: wrapping template values into SVG text boxes; template-admin roles.</summary>
+/// <summary>Wrapping template values into SVG text boxes; template-admin roles.</summary>
 public class MarketingTextBoxWrapperTests
 {
     // font-size 10 -> 6px per glyph -> 10 chars per line in 60px; height 25 / (10*1.25) -> 2 lines

@@ -2,7 +2,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G01: display phone composition and digit cleaning.</summary>
+/// <summary>Display phone composition and digit cleaning.</summary>
 public class PhoneFormatterTests
 {
     [Theory]

@@ -5,7 +5,7 @@ using RealEstate.Shared.Helpers.PropertyPublicLink;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G10: public-link snapshot built from the two back-end answers; link temperature.</summary>
+/// <summary>Public-link snapshot built from the two back-end answers; link temperature.</summary>
 public class PropertyPublicLinkSnapshotMapperTests
 {
     private static PropertyPublicLinkSnapshot Build(PropertyDetailViewResponse property, PropertyOverviewResponse overview)

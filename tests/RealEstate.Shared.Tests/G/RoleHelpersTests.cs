@@ -6,7 +6,7 @@ using RealEstate.Shared.Resources;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G09: role names through the RealEstateResources localizer; role ordering.</summary>
+/// <summary>Role names through the RealEstateResources localizer; role ordering.</summary>
 public class RoleHelpersTests
 {
     private static readonly IStringLocalizer Localizer = new StringLocalizer<RealEstateResources>(

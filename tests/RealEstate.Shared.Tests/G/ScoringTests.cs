@@ -3,7 +3,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G06: scoring profile by property type name (pt and es names).</summary>
+/// <summary>Scoring profile by property type name (pt and es names).</summary>
 public class ScoringTests
 {
     [Theory]

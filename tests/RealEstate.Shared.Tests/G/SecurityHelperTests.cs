@@ -2,7 +2,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G07: password generation guarantees (length and one of each character class).</summary>
+/// <summary>Password generation guarantees (length and one of each character class).</summary>
 public class SecurityHelperTests
 {
     private const string Symbols = "!@#$%^&*()_-+=<>?";

@@ -3,7 +3,7 @@ using RealEstate.Shared.Resources;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G12: the Syncfusion string table answers from the embedded resource.</summary>
+/// <summary>The Syncfusion string table answers from the embedded resource.</summary>
 public class SfResourcesTests
 {
     [Fact]

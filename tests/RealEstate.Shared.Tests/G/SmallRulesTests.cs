@@ -5,7 +5,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G11: rental business types, crédito phase order, decimal to int, capability flags.</summary>
+/// <summary>Rental business types, crédito phase order, decimal to int, capability flags.</summary>
 public class SmallRulesTests
 {
     [Theory]

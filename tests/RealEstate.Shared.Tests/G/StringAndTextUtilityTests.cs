@@ -3,7 +3,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G02: text utilities.</summary>
+/// <summary>Text utilities.</summary>
 public class StringAndTextUtilityTests
 {
     [Fact]

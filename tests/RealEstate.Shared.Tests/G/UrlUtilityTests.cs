@@ -2,7 +2,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G03: YouTube / Vimeo / self-hosted video links.</summary>
+/// <summary>YouTube / Vimeo / self-hosted video links.</summary>
 public class UrlUtilityTests
 {
     [Theory]

@@ -6,7 +6,7 @@ using RealEstate.Shared.Helpers;
 
 namespace RealEstate.Shared.Tests;
 
-/// <summary>G08: e-mail rule and request-model validation messages from the ErrorMessages resource.</summary>
+/// <summary>E-mail rule and request-model validation messages from the ErrorMessages resource.</summary>
 public class ValidationUtilityTests
 {
     [Theory]
