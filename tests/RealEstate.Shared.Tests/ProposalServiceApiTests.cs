@@ -22,6 +22,19 @@ public class ProposalServiceApiTests
     }
 
     [Fact]
+    public async Task GetProposal_ReadsTheExternalClientsDocumentTypeName()
+    {
+        var handler = new RecordingHandler(HttpStatusCode.OK,
+            """{"externalClientIdentificationDocumentTypeId":1,"externalClientIdentificationDocumentTypeName":"Cartão de Cidadão"}""");
+        var api = new ProposalServiceApi(handler.Client());
+
+        var proposal = await api.GetProposalAsync(3);
+
+        Assert.Equal(1, proposal.ExternalClientIdentificationDocumentTypeId);
+        Assert.Equal("Cartão de Cidadão", proposal.ExternalClientIdentificationDocumentTypeName);
+    }
+
+    [Fact]
     public async Task Errors_ThrowNotFoundOrStatusMessages()
     {
         var handler = new RecordingHandler(HttpStatusCode.NotFound, "");

@@ -120,7 +120,7 @@ namespace RealEstate.Shared.APIResponseModels.Proposal
         public string? ExternalClientName { get; set; }
         public bool ExternalClientIsBusiness { get; set; }
         public string? ExternalClientFiscalIdNumber { get; set; }
-        public int ? ExternalClientIdentificationDocumentTypeName { get; set; }
+        public string? ExternalClientIdentificationDocumentTypeName { get; set; }
         public string? ExternalClientIdentificationNumber { get; set; }
         public int? ExternalClientIdentificationDocumentTypeId { get; set; }
         public int? ExternalBusinessTypeId { get; set; }
