@@ -47,4 +47,20 @@ public class MarketingServiceApiTests
         Assert.Null(result);
         Assert.Equal("api/Marketing/AgentReviews/5?agentUserId=u%201", handler.Last.PathAndQuery);
     }
+
+    [Fact]
+    public async Task RenderDownloadSnapshot_PostsTheFrameToTheRenderEndpoint()
+    {
+        var handler = new RecordingHandler();
+        var api = new MarketingServiceApi(handler.Client());
+
+        await api.RenderDownloadSnapshotAsync(12, new RenderSnapshotRequest
+        {
+            TemplateId = TemplateId, FigmaFileKey = "key", FrameId = "1:2", Data = { ["price"] = "250.000 €" }
+        });
+
+        Assert.Equal(HttpMethod.Post, handler.Last.Method);
+        Assert.Equal("api/Marketing/RenderDownloadSnapshot/12", handler.Last.PathAndQuery);
+        Assert.Contains("name=FrameId", handler.Last.Body);
+    }
 }

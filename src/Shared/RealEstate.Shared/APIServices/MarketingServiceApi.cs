@@ -216,7 +216,7 @@ public class MarketingServiceApi : IMarketingServiceApi
                 form.Add(new StringContent(request.DefaultFontFamily), "DefaultFontFamily");
             foreach (var kv in request.Data)
                 form.Add(new StringContent(kv.Value ?? string.Empty), $"Data[{kv.Key}]");
-            await _http.PostAsync($"api/Marketing/UploadDownloadSnapshot/{downloadId}", form);
+            await _http.PostAsync($"api/Marketing/RenderDownloadSnapshot/{downloadId}", form);
         }
         catch { }
     }
